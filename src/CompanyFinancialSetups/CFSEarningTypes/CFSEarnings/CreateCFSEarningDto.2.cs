@@ -1,0 +1,93 @@
+#nullable disable
+using FluentValidation;
+using ZENVELIX.CompBenefitsSvc.Common;
+using ZENVELIX.CompBenefitsSvc.DtoValidators;
+using Microsoft.Extensions.Localization;
+using ZENVELIX.CompBenefitsSvc.Localization;
+using System.Collections.Generic;
+using ZENVELIX.Common.Objects.Shared;
+
+namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes.CFSEarnings
+{
+/// <summary>
+/// Input for creating an earning; it carries the amount calculation setup through
+/// IHasCalculationConfiguration.
+/// </summary>
+public class CreateCFSEarningDto: IHasCalculationConfiguration
+{
+	public Dictionary<string, NameProperty> Name { get; set; }	
+    public Dictionary<string, NameProperty>? NameInPayslip { get; set; }
+    public string ShortCode { get; set; }
+    public CalculationConfiguration? AmountCalculation { get; set; }
+    public bool HasCorrectionEntry { get; set; }
+    public Dictionary<string, NameProperty>? CorrectionEntryName { get; set; }
+    public ProrateOption ProrateOptions { get; set; }
+    public bool AllowDeduction { get; set; }
+    public DeductionDetail? DeductionDetails { get; set; }
+    /// <summary>
+    /// New earnings default to active and modifiable unless the caller sends false.
+    /// </summary>
+    public bool IsActive { get; set; } = true;
+    public bool IsModifiable { get; set; } = true;
+    public bool IsPartOfSalaryStructure { get; set; }
+    public bool IncludeInCTC { get; set; }
+    public bool IncludeInPayroll { get; set; }
+    public bool IsViewPage { get; set; } = false;
+}
+
+public class CreateCFSEarningDtoValidator : AbstractValidator<CreateCFSEarningDto>
+    {
+        public CreateCFSEarningDtoValidator(IStringLocalizer<CompBenefitsSvcResource> localizer)
+        {
+            RuleFor(x => x.Name)
+                   .SetValidator(new NotEmptyValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:Name"]))
+                   .SetValidator(new NotNullValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:Name"]));
+
+            // Each language entry is checked on its own, and failures are keyed "Name_{language}"
+            // so a client can point at the exact translation; a null dictionary is skipped here
+            // because the rule above already reports it.
+            RuleFor(x => x.Name).Custom((dict,ctxt) =>
+            {
+                // Returning early avoids a null reference when the whole dictionary is missing.
+                if (dict == null)
+                {
+                    return;
+                }
+                foreach(var x in dict)
+                {
+                    var k = x.Key;
+                    var v = x.Value;
+                    // Only the Name text of each entry is length-checked; any other NameProperty
+                    // fields pass through unvalidated.
+                    var result = new LongCharRangeValidator(localizer, localizer["Label:Name"]).Validate(v.Name);
+                    if (!result.IsValid)
+                    {
+                        foreach(var y in result.Errors)
+                        {
+                            ctxt.AddFailure($"Name_{k}",y.ErrorMessage);
+                        }
+                    }
+                }
+            });
+
+            // Payslip names are required even though the property is declared nullable, so a
+            // create without them fails validation.
+            RuleFor(x => x.NameInPayslip)            
+                .SetValidator(new NotEmptyValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:NameInPaySlip"]))
+                .SetValidator(new NotNullValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:NameInPaySlip"]));
+
+
+            // ShortCode is checked by a pattern validator only; no emptiness rule is attached to
+            // it here.
+            RuleFor(x => x.ShortCode)
+                .SetValidator(new AlphaNumericRegex1Validator(localizer, localizer["Label:ShortCode"]))
+                ;
+            // Correction entry names are required only when HasCorrectionEntry is true; otherwise
+            // any value, including null, is accepted.
+            RuleFor(x => x.CorrectionEntryName)
+				.SetValidator(new NotEmptyValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:CorrectionEntryName"]))
+				.SetValidator(new NotNullValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:CorrectionEntryName"]))
+                .When(x => x.HasCorrectionEntry);
+        }
+}
+}

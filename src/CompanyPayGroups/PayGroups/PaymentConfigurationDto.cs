@@ -1,0 +1,6 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayGroups.PayGroups;
+
+public class PaymentConfigurationDto
+{
+    public MonthlyPayDetailDto MonthlyDetails { get; set; }
+}
