@@ -3,6 +3,7 @@ using ZENVELIX.CompBenefitsSvc.Enums;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes
 {
+    using Common = ZENVELIX.Common;
     /// <summary>
     /// Built-in earning types for a company's financial setup. Each getter returns a new DTO with
     /// its own dictionary, so a caller can change one result without affecting later calls.

@@ -5,6 +5,7 @@ using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes.CFSEarning
 using ZENVELIX.CompBenefitsSvc.Enums;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes;
+using Common = ZENVELIX.Common;
 
 
 /// <summary>

@@ -6,6 +6,7 @@ using ZENVELIX.CompBenefitsSvc.Enums;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes
 {
+    using Common = ZENVELIX.Common;
     /// <summary>
     /// Same fields as CFSEarningTypeDto, plus the earnings that belong to this type. Keep the two
     /// classes in step when fields change.

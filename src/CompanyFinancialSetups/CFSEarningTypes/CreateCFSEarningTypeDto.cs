@@ -7,6 +7,7 @@ using ZENVELIX.CompBenefitsSvc.Localization;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes
 {
+    using Common = ZENVELIX.Common;
     public class CreateCFSEarningTypeDto
     {
         public Dictionary<string, Common.Objects.Shared.NameProperty> Name { get; set; } = null!;

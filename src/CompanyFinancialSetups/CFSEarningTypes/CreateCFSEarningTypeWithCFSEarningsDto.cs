@@ -4,6 +4,7 @@ using ZENVELIX.CompBenefitsSvc.Enums;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes
 {
+    using Common = ZENVELIX.Common;
     /// <summary>
     /// Creates an earning type together with its earnings. The CreateCFSEarningTypeDtoValidator
     /// targets only CreateCFSEarningTypeDto, so its rules do not cover this class.

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes
 {
+    using Common = ZENVELIX.Common;
     /// <summary>
     /// PayType is absent, so it cannot be changed through an update.
     /// </summary>

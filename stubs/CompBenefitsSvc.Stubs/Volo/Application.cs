@@ -17,4 +17,8 @@ namespace Volo.Abp.Application.Dtos
     public abstract class AuditedEntityDto<TKey> : EntityDto<TKey>
     {
     }
+
+    public abstract class FullAuditedEntityDto<TKey> : AuditedEntityDto<TKey>
+    {
+    }
 }

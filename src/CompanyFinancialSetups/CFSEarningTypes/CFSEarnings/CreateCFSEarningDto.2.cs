@@ -13,25 +13,13 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes.CFSEar
 /// Input for creating an earning; it carries the amount calculation setup through
 /// IHasCalculationConfiguration.
 /// </summary>
-public class CreateCFSEarningDto: IHasCalculationConfiguration
+public partial class CreateCFSEarningDto: IHasCalculationConfiguration
 {
-	public Dictionary<string, NameProperty> Name { get; set; }	
-    public Dictionary<string, NameProperty>? NameInPayslip { get; set; }
-    public string ShortCode { get; set; }
-    public CalculationConfiguration? AmountCalculation { get; set; }
-    public bool HasCorrectionEntry { get; set; }
-    public Dictionary<string, NameProperty>? CorrectionEntryName { get; set; }
-    public ProrateOption ProrateOptions { get; set; }
-    public bool AllowDeduction { get; set; }
-    public DeductionDetail? DeductionDetails { get; set; }
     /// <summary>
     /// New earnings default to active and modifiable unless the caller sends false.
     /// </summary>
     public bool IsActive { get; set; } = true;
     public bool IsModifiable { get; set; } = true;
-    public bool IsPartOfSalaryStructure { get; set; }
-    public bool IncludeInCTC { get; set; }
-    public bool IncludeInPayroll { get; set; }
     public bool IsViewPage { get; set; } = false;
 }
 

@@ -8,7 +8,7 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes.CFSEar
     /// Input shape for creating an earning component, as used by the default data. It has no id,
     /// audit fields or frequency setting.
     /// </summary>
-    public class CreateCFSEarningDto
+    public partial class CreateCFSEarningDto
     {
         public Dictionary<string, NameProperty> Name { get; set; }
         public Dictionary<string, NameProperty> NameInPayslip { get; set; }
@@ -28,8 +28,6 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes.CFSEar
         /// </summary>
         public bool AllowDeduction { get; set; }
         public DeductionDetail DeductionDetails { get; set; }
-        public bool IsActive { get; set; }
-        public bool IsModifiable { get; set; }
         public bool IsPartOfSalaryStructure { get; set; }
         public bool IncludeInCTC { get; set; }
         public bool IncludeInPayroll { get; set; }

@@ -1,4 +1,5 @@
 using Volo.Abp.Application.Dtos;
+using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSEarningTypes;
 using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSICompensations;
 using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances;

@@ -1,3 +1,5 @@
+using FluentValidation;
+using ZENVELIX.CompBenefitsSvc.DtoValidators;
 using Microsoft.Extensions.Localization;
 using ZENVELIX.CompBenefitsSvc.Localization;
 

@@ -1,4 +1,5 @@
 using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances;
+using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.Shared;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances;
 

@@ -1,0 +1,6 @@
+namespace ZENVELIX.CompBenefitsSvc.Common;
+
+public enum DaysOfMonthEnum
+{
+    First = 1,
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Common.ReimbursementLedgers;
+
+public enum ReimbursementPayFrequencyEnum
+{
+    Once,
+    Monthly,
+    SemiMonthly,
+    BiWeekly,
+}

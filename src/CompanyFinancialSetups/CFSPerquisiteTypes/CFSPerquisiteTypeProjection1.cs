@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSPerquisiteTypes;
+
+public class CFSPerquisiteTypeProjection1
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups;
+
+public class EOSBServiceDuration
+{
+}

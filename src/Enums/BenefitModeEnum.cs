@@ -1,0 +1,7 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum BenefitModeEnum
+{
+    NonMonetary,
+    Schedule,
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.PerDaySalaryCalculations;
+
+public class PerDaySalaryCalculationDetail
+{
+}
