@@ -1,3 +1,5 @@
+using FluentValidation;
+using FluentValidation.Results;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using Volo.Abp;
@@ -19,6 +21,22 @@ public sealed class ModuleFixture : IDisposable
         App = AbpApplicationFactory.Create<CompBenefitsSvcApplicationContractsModule>();
         App.Initialize();
     }
+
+    /// <summary>Validates through the container as a caller does; the failures, none when valid.</summary>
+    public async Task<List<ValidationFailure>> Failures<T>(T dto)
+    {
+        try
+        {
+            await dto.ValidateAsync(Services);
+            return new List<ValidationFailure>();
+        }
+        catch (ValidationException ex)
+        {
+            return ex.Errors.ToList();
+        }
+    }
+
+    public async Task<List<string>> Messages<T>(T dto) => (await Failures(dto)).Select(f => f.ErrorMessage).ToList();
 
     public void Dispose()
     {
