@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
 using ZENVELIX.Common.Enums.CompBenefit;
 using ZENVELIX.Common.Objects.Shared;
-using ZENVELIX.CompBenefitsSvc.AdvancePayLedgers;
 using ZENVELIX.CompBenefitsSvc.AdvancePays.AdvancePayLedgers;
 using ZENVELIX.CompBenefitsSvc.AdvancePays.AdvancePayrolls;
 using ZENVELIX.CompBenefitsSvc.RecordPays;

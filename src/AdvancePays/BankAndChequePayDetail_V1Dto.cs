@@ -4,7 +4,6 @@ using Volo.Abp.Application.Dtos;
 using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.CompBenefitsSvc.BankAccounts;
 using ZENVELIX.CompBenefitsSvc.Enums;
-using ZENVELIX.CompBenefitsSvc.Validations;
 
 namespace ZENVELIX.CompBenefitsSvc.AdvancePays;
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.CompBenefitsSvc.Enums;
-using ZENVELIX.CompBenefitsSvc.Validations;
 
 namespace ZENVELIX.CompBenefitsSvc.AdvancePays;
 /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using ZENVELIX.CompBenefitsSvc.Recoveries;
-using ZENVELIX.CompBenefitsSvc.Types;
 
 namespace ZENVELIX.CompBenefitsSvc.DeductionLedgers;
 

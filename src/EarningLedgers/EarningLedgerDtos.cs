@@ -115,7 +115,7 @@ public class EarningLedgerResponseDto
     /// Initialised so PaymentDetails is non-null on a fresh instance even when no payment detail is
     /// mapped.
     /// </summary>
-    public BankAndChequePayDetail_V1Dto PaymentDetails { get; set; } = new BankAndChequePayDetail_V1Dto();
+    public RecordPays.BankAndChequePayDetail_V1Dto PaymentDetails { get; set; } = new RecordPays.BankAndChequePayDetail_V1Dto();
     public PayrollCycle PayrollCycle { get; set; }
     #endregion
 }

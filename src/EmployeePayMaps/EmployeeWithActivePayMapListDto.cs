@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ZENVELIX.Common.Enums.Employee;
 using ZENVELIX.Common.Enums.Shared;
 using ZENVELIX.Common.Objects.Shared;
-using ZENVELIX.CompBenefitsSvc.EmployeePayExchanges;
 using ZENVELIX.CompBenefitsSvc.EmployeePayMaps.PayMaps;
 using ZENVELIX.CompBenefitsSvc.Enums;
 

@@ -5,7 +5,6 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using ZENVELIX.CompBenefitsSvc.CompanyOpenAIPlugins.Shared;
 using ZENVELIX.CompBenefitsSvc.Enums;
-using ZENVELIX.CompBenefitsSvc.Projections;
 using ZENVELIX.Common.Enums.Employee;
 
 namespace ZENVELIX.CompBenefitsSvc.EmployeePayMaps;

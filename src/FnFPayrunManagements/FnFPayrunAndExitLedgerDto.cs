@@ -2,7 +2,6 @@ using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.Common.Enums.Shared;
 using ZENVELIX.CompBenefitsSvc.EmployeePayMaps.Separations;
 using ZENVELIX.CompBenefitsSvc.Enums;
-using ZENVELIX.CompBenefitsSvc.Placeholders;
 using ZENVELIX.CompBenefitsSvc.EmployeeOffboarding;
 using ZENVELIX.Common.Enums.CompBenefit;
 using ZENVELIX.CompBenefitsSvc.EmployeeOffboardings.Ledgers.PaymentReleases;

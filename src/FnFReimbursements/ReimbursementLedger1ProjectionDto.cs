@@ -2,7 +2,6 @@ using Volo.Abp.Application.Dtos;
 using ZENVELIX.CompBenefitsSvc.AdvancePays;
 using ZENVELIX.CompBenefitsSvc.Common;
 using ZENVELIX.CompBenefitsSvc.Common.ReimbursementLedgers;
-using ZENVELIX.CompBenefitsSvc.FnFReimbursementGroups;
 using ZENVELIX.CompBenefitsSvc.ReimbursementTypes;
 using ZENVELIX.Common.Objects.Shared;
 

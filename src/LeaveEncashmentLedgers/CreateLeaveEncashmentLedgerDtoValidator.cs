@@ -19,7 +19,7 @@ public class CreateLeaveEncashmentLedgerDtoValidator : AbstractValidator<CreateL
         // at least one day.
         RuleFor(dto => dto.NumberOfDays)
             .NotEmpty()
-            .GreaterThan(0)
+            .GreaterThan(0u)
             .WithMessage((dto, value) => localizer["CompBenefitsSvc:00020", localizer["Label:NumberOfDays"], value]);
     }
 }

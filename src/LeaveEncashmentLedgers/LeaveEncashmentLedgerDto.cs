@@ -44,7 +44,7 @@ public class LeaveEncashmentLedgerDto : EntityDto<Guid>
 
     public CFSEarningDto Earning { get; set; }
     public PayrollReleaseDetails PayrollReleasedThrough { get; set; }
-    public BankAndChequePayDetail_V1Dto PaymentDetails { get; set; }
+    public RecordPays.BankAndChequePayDetail_V1Dto PaymentDetails { get; set; }
     public PayrollCycle PayrollCycle { get; set; }
 
     public decimal TotalAmount { get; set; }

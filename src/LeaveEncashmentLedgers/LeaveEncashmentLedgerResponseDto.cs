@@ -42,7 +42,7 @@ public class LeaveEncashmentLedgerResponseDto
     public Guid UploadId { get; set; }
 
     public PayrollReleaseDetails PayrollReleasedThrough { get; set; }
-    public BankAndChequePayDetail_V1Dto PaymentDetails { get; set; }
+    public RecordPays.BankAndChequePayDetail_V1Dto PaymentDetails { get; set; }
     public PayrollCycle PayrollCycle { get; set; }
 
     public decimal TotalAmount { get; set; }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZENVELIX.Common.Domain.Shared.Extensions;
 using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.CompBenefitsSvc.Common;
 using ZENVELIX.CompBenefitsSvc.Common.Payrolls;

@@ -55,7 +55,7 @@ public class STBLedgerEntityProjection1Dto : EntityDto<Guid>
     /// by type.
     /// </summary>
     public ReleaseOptionEnum ReleaseOption { get; set; }
-    public BankAndChequePayDetail_V1Dto PaymentDetails { get; set; }
+    public RecordPays.BankAndChequePayDetail_V1Dto PaymentDetails { get; set; }
 
     public FnFReleaseDetails InFnFPaymentDetails { get; set; }
     public STBLedgerStatusEnum Status { get; set; }

@@ -11,16 +11,13 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyPayGroups.PayGroups;
 /// <summary>
 /// Pay group as returned to callers, including its settings and the ordered pay process workflows.
 /// </summary>
-public class PayGroupDto : AuditedEntityDto<Guid>
+public partial class PayGroupDto
 {
-    public bool IsActive { get; set; }
 
 
     public CardDetialsDto NameCode { get; set; }
 
-    public string Description { get; set; }
 
-    public bool IsDefault { get; set; }
 
 
     /// <summary>

@@ -13,7 +13,7 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyPayGroups.PayGroups;
 /// Read model of a pay group. It returns resolved objects (bank account, currency, approver) where
 /// the input DTOs carry only IDs or codes.
 /// </summary>
-public class PayGroupDto : FullAuditedEntityDto<Guid>
+public partial class PayGroupDto : FullAuditedEntityDto<Guid>
 {
     public Dictionary<string, NameProperty> Name { get; set; }
     public string ShortCode { get; set; }

@@ -1,6 +1,5 @@
 using Volo.Abp.Application.Dtos;
 using ZENVELIX.Common.Enums.CompBenefit;
-using ZENVELIX.Common.Messages.Events.CompBenefits;
 using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.Common.RegionCultures;
 using ZENVELIX.CompBenefitsSvc.Common;

@@ -2,7 +2,6 @@ using System;
 using Volo.Abp.Application.Dtos;
 using ZENVELIX.CompBenefitsSvc.EmployeeOffboarding;
 using ZENVELIX.CompBenefitsSvc.Base;
-using ZENVELIX.CompBenefitsSvc.Common.Base;
 using ZENVELIX.CompBenefitsSvc.Earnings;
 
 namespace ZENVELIX.CompBenefitsSvc.EmployeeOffboardings.Base

@@ -9,6 +9,14 @@ namespace Volo.Abp.Application.Services
 
 namespace Volo.Abp.Application.Dtos
 {
+    public class PagedAndSortedResultRequestDto
+    {
+    }
+
+    public class PagedResultDto<T>
+    {
+    }
+
     public abstract class EntityDto<TKey>
     {
         public TKey Id { get; set; }

@@ -2,6 +2,26 @@
 // serves: the members this library names.
 namespace ZENVELIX.Common.Enums.Shared
 {
+    public enum AppServiceEnum
+    {
+    }
+
+    public enum ContractTermEnum
+    {
+    }
+
+    public enum DataSourceTypeEnum
+    {
+    }
+
+    public enum GenderEnum
+    {
+    }
+
+    public enum MessageEventTypeEnum
+    {
+    }
+
     public enum TimePeriodEnum
     {
         None, Day, Month, Year, Monthly, Quarterly, HalfYearly, Yearly, OneTime, BiWeekly, SemiMonthly
@@ -19,6 +39,56 @@ namespace ZENVELIX.Common.References
     }
 
     public enum DeductionTimelineEnum
+    {
+    }
+}
+
+namespace ZENVELIX.Common.Enums.CompBenefit
+{
+    public enum LoanStatusEnum
+    {
+    }
+
+    public enum PayRunCategoryEnum
+    {
+        Regular,
+    }
+
+    public class PayrunInfo
+    {
+    }
+
+    public enum RecordSourceEnum
+    {
+    }
+
+    public enum STBLedgerStatusEnum
+    {
+    }
+
+    public enum STBReleaseOptionEnum
+    {
+    }
+}
+
+namespace ZENVELIX.Common.Enums.Employee
+{
+    public enum EmployeePayMapStatusEnum
+    {
+    }
+
+    public enum EmployeeRelationshipEnum
+    {
+    }
+
+    public enum EmployeeStatusEnum
+    {
+    }
+}
+
+namespace ZENVELIX.Common.Enums.Leave
+{
+    public enum ApprovalStatusEnum
     {
     }
 }

@@ -1,6 +1,5 @@
 using ZENVELIX.Common.Enums.Shared;
 using ZENVELIX.Common.Interfaces;
-using ZENVELIX.Common.Messages.Events.CompBenefits;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns.PayRuns.Messaging
 {

@@ -4,6 +4,7 @@ using Volo.Abp.Application.Dtos;
 using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups;
 using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances;
+using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.Shared;
 using ZENVELIX.CompBenefitsSvc.SocialInsuranceTypes;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanySalaryTemplates.SalaryTemplates.STSocialInsuranceTypes.STSocialInsurances

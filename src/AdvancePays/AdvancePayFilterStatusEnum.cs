@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays;
+
+public enum AdvancePayFilterStatusEnum
+{
+    Draft,
+    New,
+    Approved,
+    InDispute,
+    InFnF,
+    Liquidated,
+    Paid,
+}

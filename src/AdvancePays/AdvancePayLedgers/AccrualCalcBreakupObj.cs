@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays.AdvancePayLedgers;
+
+public class AccrualCalcBreakupObj
+{
+}

@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays;
+
+public enum AdvancePayStatusEnum
+{
+    Draft,
+    Approved,
+    Cancelled,
+    InDispute,
+    Liquidated,
+    Paid,
+    Rejected,
+}

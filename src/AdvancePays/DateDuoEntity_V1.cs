@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays;
+
+public class DateDuoEntity_V1
+{
+}

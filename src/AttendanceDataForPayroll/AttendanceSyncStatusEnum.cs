@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.AttendanceDataForPayroll;
+
+public enum AttendanceSyncStatusEnum
+{
+}

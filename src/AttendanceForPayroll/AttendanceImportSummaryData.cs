@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.AttendanceForPayroll;
+
+public class AttendanceImportSummaryData
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.BacklogLedger;
+
+public class BacklogLedgerRequestDto
+{
+}

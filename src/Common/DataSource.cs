@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.Common;
+
+public enum DataSource
+{
+    NotApplicable,
+    ApplicationByEmployee,
+    ApplicationByManager,
+    FileImport,
+    FromLedger,
+    Manual,
+    SystemGenerated,
+}

@@ -1,0 +1,7 @@
+namespace ZENVELIX.CompBenefitsSvc.Common;
+
+public class FromDateAndToDate
+{
+    public DaysOfMonthEnum FromDate { get; set; }
+    public DaysOfMonthEnum ToDate { get; set; }
+}

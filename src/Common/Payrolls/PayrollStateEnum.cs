@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.Common.Payrolls;
+
+public enum PayrollStateEnum
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompBenefitFileUploads;
+
+public enum FileTypeEnum
+{
+}

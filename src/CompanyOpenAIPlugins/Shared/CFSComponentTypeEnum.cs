@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyOpenAIPlugins.Shared;
+
+public enum CFSComponentTypeEnum
+{
+}

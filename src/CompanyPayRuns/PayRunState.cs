@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns;
+
+public class PayRunState
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanySalaryTemplates.SalaryTemplates.STPerquisiteTypes;
+
+public class PerquisiteRecoveryOption
+{
+}

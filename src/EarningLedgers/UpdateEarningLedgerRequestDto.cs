@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.EarningLedgers;
+
+public class UpdateEarningLedgerRequestDto
+{
+}

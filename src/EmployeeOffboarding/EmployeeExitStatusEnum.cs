@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.EmployeeOffboarding;
+
+public enum EmployeeExitStatusEnum
+{
+}

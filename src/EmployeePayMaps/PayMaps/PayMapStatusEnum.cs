@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.EmployeePayMaps.PayMaps;
+
+public enum PayMapStatusEnum
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.Entities;
+
+public class PrepaymentDetailObject
+{
+}

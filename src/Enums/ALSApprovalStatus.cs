@@ -1,0 +1,6 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum ALSApprovalStatus
+{
+    Pending,
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PayMethodEnum
+{
+    None,
+    BankTransfer,
+    Cash,
+    Cheque,
+}

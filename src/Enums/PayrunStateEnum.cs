@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PayrunStateEnum
+{
+}

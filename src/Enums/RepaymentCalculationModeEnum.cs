@@ -1,0 +1,8 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum RepaymentCalculationModeEnum
+{
+    None,
+    ByFixedMonthlyAmount,
+    ByTenure,
+}

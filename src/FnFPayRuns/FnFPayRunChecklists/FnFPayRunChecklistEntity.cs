@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.FnFPayRuns.FnFPayRunChecklists;
+
+public class FnFPayRunChecklistEntity
+{
+}

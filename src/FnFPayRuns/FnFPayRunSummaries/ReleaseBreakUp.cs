@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.FnFPayRuns.FnFPayRunSummaries;
+
+public class ReleaseBreakUp
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.GosiLedgers;
+
+public enum GosiLedgerStatusEnum
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.GosiManagements;
+
+public enum EmployeeGosiStatusEnum
+{
+}

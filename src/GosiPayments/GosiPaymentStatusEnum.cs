@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.GosiPayments;
+
+public enum GosiPaymentStatusEnum
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.LeaveEncashments;
+
+public class EncashementCalculationBreakup
+{
+}

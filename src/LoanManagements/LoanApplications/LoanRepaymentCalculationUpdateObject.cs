@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.LoanManagements.LoanApplications;
+
+public class LoanRepaymentCalculationUpdateObject
+{
+}

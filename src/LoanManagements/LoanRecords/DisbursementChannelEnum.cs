@@ -1,0 +1,6 @@
+namespace ZENVELIX.CompBenefitsSvc.LoanManagements.LoanRecords;
+
+public enum DisbursementChannelEnum
+{
+    NotApplicable,
+}

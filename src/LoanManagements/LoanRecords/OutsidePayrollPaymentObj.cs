@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.LoanManagements.LoanRecords;
+
+public class OutsidePayrollPaymentObj
+{
+}

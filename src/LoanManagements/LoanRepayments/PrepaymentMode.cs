@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.LoanManagements.LoanRepayments;
+
+public class PrepaymentMode
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.PayrollReportDataTemplates;
+
+public enum PRDTComponentTypeEnum
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.ReimbursementLedgers;
+
+public enum PayRunOptionsEnum
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.STBLedgers;
+
+public class STBEntitlement
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.SharedCommons;
+
+public class SendBackDetail
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc;
+
+public class UpdatePayrunStatusObject
+{
+}

@@ -1,0 +1,78 @@
+// Stand-in for the rest of the maker's shared library (ZENVELIX.Common.*), which no registry
+// serves: plain types with the members this library uses.
+using Volo.Abp;
+
+namespace ZENVELIX.Common.Dtos
+{
+    public class BasicSettingsDetialsDto
+    {
+    }
+
+    public class CardDetialsDto
+    {
+    }
+}
+
+namespace ZENVELIX.Common.Interfaces
+{
+    public interface IMessageHeader
+    {
+    }
+}
+
+namespace ZENVELIX.Common.Placeholders.Employee.Application.Contracts.EmployeePlaceholders
+{
+    public class PlaceholdersDetailsDto
+    {
+    }
+}
+
+namespace ZENVELIX.Common.RegionCultures
+{
+    public class CurrencyEntity
+    {
+    }
+
+    public class IdEmployeeNameDict
+    {
+    }
+
+    public class IdNameDictObj
+    {
+    }
+
+    public enum LoanApplicationApprovalStatusEnum
+    {
+    }
+
+    public enum LoanApplicationProcessingModeEnum
+    {
+    }
+
+    public enum LoanApplicationRecordSourceEnum
+    {
+    }
+
+    public class LoanAttachmentObj
+    {
+    }
+
+    public class NationalitObj
+    {
+    }
+
+    public class RepaymentScheduleObj
+    {
+    }
+}
+
+namespace ZENVELIX.Common.Exceptions
+{
+    /// <summary>A business error that carries its error code.</summary>
+    public class CustomBusinessException : BusinessException
+    {
+        public CustomBusinessException(string code) : base(code)
+        {
+        }
+    }
+}
