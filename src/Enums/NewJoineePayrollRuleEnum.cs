@@ -3,4 +3,6 @@ namespace ZENVELIX.CompBenefitsSvc.Enums;
 public enum NewJoineePayrollRuleEnum
 {
     None,
+    AttendanceCutoff,
+    PayrunStartDate,
 }

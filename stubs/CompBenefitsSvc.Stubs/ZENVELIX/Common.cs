@@ -1,6 +1,7 @@
 // Stand-in for the rest of the maker's shared library (ZENVELIX.Common.*), which no registry
 // serves: plain types with the members this library uses.
 using Volo.Abp;
+using ZENVELIX.Common.Enums.Shared;
 
 namespace ZENVELIX.Common.Dtos
 {
@@ -15,8 +16,14 @@ namespace ZENVELIX.Common.Dtos
 
 namespace ZENVELIX.Common.Interfaces
 {
+    /// <summary>The header every event message carries.</summary>
     public interface IMessageHeader
     {
+        Guid? TenantId { get; set; }
+        Guid MessageId { get; set; }
+        AppServiceEnum AppService { get; set; }
+        MessageEventTypeEnum EventType { get; set; }
+        DateTime MessageDateTime { get; set; }
     }
 }
 
