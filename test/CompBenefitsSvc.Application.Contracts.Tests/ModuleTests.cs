@@ -16,6 +16,8 @@ public class ModuleTests(ModuleFixture module)
     [Fact]
     public void Module_starts_registers_validators_and_serves_texts()
     {
+        Assert.Contains(module.App.Modules, m => m.Type == typeof(Volo.Abp.FluentValidation.AbpFluentValidationModule));
+        Assert.Contains(module.App.Modules, m => m.Type == typeof(CompBenefitsSvcDomainSharedModule));
         Assert.IsType<CareteLoanCategoriesDtoValidator>(module.Services.GetService<IValidator<LoanCategoryCreateDto>>());
         Assert.Equal("Name", module.L["Label:Name"]);
         Assert.Equal("Label:Unknown", module.L["Label:Unknown"]);

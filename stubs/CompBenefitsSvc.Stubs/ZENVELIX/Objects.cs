@@ -2,6 +2,7 @@
 // plain types with the members this library uses.
 using Microsoft.AspNetCore.StaticFiles;
 using ZENVELIX.Common.Enums.Shared;
+
 namespace ZENVELIX.Common.Objects.Shared
 {
     public class VisaRequest
