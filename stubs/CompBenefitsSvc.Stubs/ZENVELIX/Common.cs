@@ -48,18 +48,6 @@ namespace ZENVELIX.Common.RegionCultures
     {
     }
 
-    public enum LoanApplicationApprovalStatusEnum
-    {
-    }
-
-    public enum LoanApplicationProcessingModeEnum
-    {
-    }
-
-    public enum LoanApplicationRecordSourceEnum
-    {
-    }
-
     public class LoanAttachmentObj
     {
     }
@@ -68,9 +56,6 @@ namespace ZENVELIX.Common.RegionCultures
     {
     }
 
-    public class RepaymentScheduleObj
-    {
-    }
 }
 
 namespace ZENVELIX.Common.Exceptions

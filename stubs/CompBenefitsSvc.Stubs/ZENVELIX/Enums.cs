@@ -54,10 +54,6 @@ namespace ZENVELIX.Common.Enums.CompBenefit
         Regular,
     }
 
-    public class PayrunInfo
-    {
-    }
-
     public enum RecordSourceEnum
     {
     }

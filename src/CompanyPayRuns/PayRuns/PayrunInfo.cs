@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns.PayRuns;
+
+public class PayrunInfo
+{
+}

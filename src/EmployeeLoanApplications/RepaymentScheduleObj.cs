@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.EmployeeLoanApplications;
+
+public class RepaymentScheduleObj
+{
+}
