@@ -55,7 +55,6 @@ namespace ZENVELIX.Common.RegionCultures
     public class NationalitObj
     {
     }
-
 }
 
 namespace ZENVELIX.Common.Exceptions
