@@ -28,7 +28,7 @@ namespace Volo.Abp.Authorization.Permissions
         /// <summary>Every permission of every group, children included.</summary>
         public List<PermissionDefinition> GetPermissions()
         {
-            return Groups.Values.SelectMany(g => g.GetPermissionsWithChildren()).ToList();
+            return Groups.Values.SelectMany(g => g.Permissions).SelectMany(p => p.GetSelfAndChildren()).ToList();
         }
     }
 
@@ -51,11 +51,6 @@ namespace Volo.Abp.Authorization.Permissions
             Permissions.Add(permission);
             return permission;
         }
-
-        public List<PermissionDefinition> GetPermissionsWithChildren()
-        {
-            return Permissions.SelectMany(p => p.GetSelfAndChildren()).ToList();
-        }
     }
 
     public class PermissionDefinition
@@ -63,7 +58,6 @@ namespace Volo.Abp.Authorization.Permissions
         public string Name { get; }
         public LocalizableString DisplayName { get; }
         public MultiTenancySides MultiTenancySide { get; }
-        public PermissionDefinition Parent { get; private set; }
         public List<PermissionDefinition> Children { get; } = new();
 
         public PermissionDefinition(string name, LocalizableString displayName, MultiTenancySides multiTenancySide)
@@ -76,7 +70,7 @@ namespace Volo.Abp.Authorization.Permissions
         public PermissionDefinition AddChild(string name, LocalizableString displayName = null,
             MultiTenancySides multiTenancySide = MultiTenancySides.Both)
         {
-            var child = new PermissionDefinition(name, displayName, multiTenancySide) { Parent = this };
+            var child = new PermissionDefinition(name, displayName, multiTenancySide);
             Children.Add(child);
             return child;
         }
