@@ -17,6 +17,10 @@ using ZENVELIX.CompBenefitsSvc.EOSBTypes;
 using ZENVELIX.CompBenefitsSvc.Enums;
 using ZENVELIX.Common.Enums.Shared;
 using ZENVELIX.Common.Objects.Shared;
+using DeductionMap = ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSDeductionTypes.CFSDeductions.AutomapperHelper;
+using PerqMap = ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSPerquisiteTypes.CFSPerquisites.AutomapperHelper;
+using ReimbMap = ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSReimbursementTypes.CFSReimbursements.AutomapperHelper;
+using SIMap = ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances.AutomapperHelper;
 
 namespace ZENVELIX.CompBenefitsSvc.Tests;
 
@@ -204,37 +208,29 @@ public class FinancialSetupTests(ModuleFixture module)
         Assert.Equal("GOOH", Assert.Single(expatriates.EmployerContributionBreakup).ShortCode);
     }
 
+    private static void AssertRoundTrip<TDto, TDomain>(Func<TDto, TDomain> toDomain, Func<TDomain, TDto> back) where TDto : struct, Enum
+    {
+        foreach (var value in Enum.GetValues<TDto>())
+        {
+            Assert.Equal(value, back(toDomain(value)));
+        }
+    }
+
     [Fact]
     public void Frequencies_and_units_map_both_ways_and_unknown_values_throw()
     {
-        foreach (var value in Enum.GetValues<CFSDeductionTimePeriodEnumDto>())
-        {
-            Assert.Equal(value, CompanyFinancialSetups.CFSDeductionTypes.CFSDeductions.AutomapperHelper.MapFrequencyForDeduction(
-                CompanyFinancialSetups.CFSDeductionTypes.CFSDeductions.AutomapperHelper.MapFrequencyForDeduction(value)));
-        }
-        foreach (var value in Enum.GetValues<CFSPerqTimePeriodEnumDto>())
-        {
-            Assert.Equal(value, CompanyFinancialSetups.CFSPerquisiteTypes.CFSPerquisites.AutomapperHelper.MapFrequencyForPerq(
-                CompanyFinancialSetups.CFSPerquisiteTypes.CFSPerquisites.AutomapperHelper.MapFrequencyForPerq(value)));
-        }
-        foreach (var value in Enum.GetValues<CFSReimbTimePeriodEnumDto>())
-        {
-            Assert.Equal(value, CompanyFinancialSetups.CFSReimbursementTypes.CFSReimbursements.AutomapperHelper.MapFrequencyForReimb(
-                CompanyFinancialSetups.CFSReimbursementTypes.CFSReimbursements.AutomapperHelper.MapFrequencyForReimb(value)));
-        }
-        foreach (var value in Enum.GetValues<CFSSICalcBasedTimePeriodEnumDto>())
-        {
-            Assert.Equal(value, CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances.AutomapperHelper.MapDomainEnumToDtoEnum(
-                CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances.AutomapperHelper.MapDtoEnumToDomainEnum(value)));
-        }
-        Assert.Equal(TimePeriodEnum.Month, CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances.AutomapperHelper.MapDtoEnumToDomainEnum(CFSSICalcBasedTimePeriodEnumDto.Monthly));
+        AssertRoundTrip<CFSDeductionTimePeriodEnumDto, TimePeriodEnum>(DeductionMap.MapFrequencyForDeduction, DeductionMap.MapFrequencyForDeduction);
+        AssertRoundTrip<CFSPerqTimePeriodEnumDto, TimePeriodEnum>(PerqMap.MapFrequencyForPerq, PerqMap.MapFrequencyForPerq);
+        AssertRoundTrip<CFSReimbTimePeriodEnumDto, TimePeriodEnum>(ReimbMap.MapFrequencyForReimb, ReimbMap.MapFrequencyForReimb);
+        AssertRoundTrip<CFSSICalcBasedTimePeriodEnumDto, TimePeriodEnum>(SIMap.MapDtoEnumToDomainEnum, SIMap.MapDomainEnumToDtoEnum);
+        Assert.Equal(TimePeriodEnum.Month, SIMap.MapDtoEnumToDomainEnum(CFSSICalcBasedTimePeriodEnumDto.Monthly));
         Assert.Equal(Common.ReimbursementLedgers.ReimbursementPayFrequencyEnum.Once,
-            CompanyFinancialSetups.CFSReimbursementTypes.CFSReimbursements.AutomapperHelper.MapFrequencyForReimbImport(TimePeriodEnum.None));
+            ReimbMap.MapFrequencyForReimbImport(TimePeriodEnum.None));
 
-        Assert.Throws<BusinessException>(() => CompanyFinancialSetups.CFSReimbursementTypes.CFSReimbursements.AutomapperHelper.MapFrequencyForReimb(TimePeriodEnum.OneTime));
-        Assert.Throws<BusinessException>(() => CompanyFinancialSetups.CFSDeductionTypes.CFSDeductions.AutomapperHelper.MapFrequencyForDeduction((CFSDeductionTimePeriodEnumDto)99));
-        Assert.Throws<BusinessException>(() => CompanyFinancialSetups.CFSPerquisiteTypes.CFSPerquisites.AutomapperHelper.MapFrequencyForPerq(TimePeriodEnum.Day));
-        Assert.Throws<BusinessException>(() => CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances.AutomapperHelper.MapDomainEnumToDtoEnum(TimePeriodEnum.Monthly));
+        Assert.Throws<BusinessException>(() => ReimbMap.MapFrequencyForReimb(TimePeriodEnum.OneTime));
+        Assert.Throws<BusinessException>(() => DeductionMap.MapFrequencyForDeduction((CFSDeductionTimePeriodEnumDto)99));
+        Assert.Throws<BusinessException>(() => PerqMap.MapFrequencyForPerq(TimePeriodEnum.Day));
+        Assert.Throws<BusinessException>(() => SIMap.MapDomainEnumToDtoEnum(TimePeriodEnum.Monthly));
 
         var monthly = new MonthlyConfigurationDetail { DayOfMonth = DaysOfMonthEnum.First };
         var deduction = new CFSDeductionTimePeriodConfigurationDto
