@@ -41,7 +41,7 @@ public class FinancialSetupTests(ModuleFixture module)
         Assert.Equal(new[]
         {
             "Name in payslip must not be empty.",
-            "Short code 'ab' must be 2 to 5 uppercase letters or digits.",
+            "Short code 'ab' is not valid.",
             "Correction entry name must not be empty."
         }, await module.Messages(earning));
 

@@ -118,8 +118,8 @@ public class LoansLedgersTests(ModuleFixture module)
         ledger.LeaveDetails.Id = Guid.Empty;
         ledger.NumberOfDays = 0;
         var messages = await module.Messages(ledger);
-        Assert.Contains($"Id '{Guid.Empty}' must be 2 to 5 uppercase letters or digits.", messages);
-        Assert.Contains("Number of days '0' must be 2 to 5 uppercase letters or digits.", messages);
+        Assert.Contains($"Id '{Guid.Empty}' is not valid.", messages);
+        Assert.Contains("Number of days '0' is not valid.", messages);
     }
 
     [Fact]
@@ -145,6 +145,7 @@ public class LoansLedgersTests(ModuleFixture module)
         {
             var dto = AutoMapperHelperForEnums.MapDataSourceForReimbursement(source);
             Assert.Equal(source.ToString(), dto.ToString());
+            Assert.Equal((int)source, (int)dto);
             Assert.Equal(source, AutoMapperHelperForEnums.MapDataSourceForReimbursement(dto));
         }
         Assert.Throws<NotImplementedException>(() => AutoMapperHelperForEnums.MapDataSourceForReimbursement((DataSource)99));

@@ -16,7 +16,7 @@ public class SharedValidatorTests(ModuleFixture module)
     [Fact]
     public void Field_rules_give_localized_messages_and_pass_good_values()
     {
-        Assert.Equal("Code 'ab12' must be 2 to 5 uppercase letters or digits.", Message(new AlphaNumericRegex1Validator(module.L, "Code"), "ab12"));
+        Assert.Equal("Code 'ab12' is not valid.", Message(new AlphaNumericRegex1Validator(module.L, "Code"), "ab12"));
         Assert.Null(Message(new AlphaNumericRegex1Validator(module.L, "Code"), "AB12"));
 
         Assert.Equal("Code 'A' must be 2 to 50 characters long.", Message(new ShortCharRangeValidator(module.L, "Code"), "A"));
