@@ -71,6 +71,9 @@ namespace ZENVELIX.CompBenefitsSvc
             {
                 // A New filter value can come from a Rejected or a Cancelled record, but it always
                 // returns Rejected.
+                case AdvancePayFilterStatusEnum.Draft:
+                    return AdvancePayStatusEnum.Draft;
+
                 case AdvancePayFilterStatusEnum.New:
                     return AdvancePayStatusEnum.Rejected;
 
@@ -87,7 +90,6 @@ namespace ZENVELIX.CompBenefitsSvc
                 case AdvancePayFilterStatusEnum.Liquidated:
                     return AdvancePayStatusEnum.Liquidated;
 
-                // Draft has no case here, so a Draft filter value ends in this exception.
                 default:
                     throw new CustomBusinessException("CompBenefitsSvc:AdvancePay_Er0016_StatusConvertionIssue");
             }

@@ -4,4 +4,5 @@ public enum BenefitModeEnum
 {
     NonMonetary,
     Schedule,
+    Monetary,
 }

@@ -9,11 +9,13 @@ public class CreateLeaveEncashmentLedgerDtoValidator : AbstractValidator<CreateL
 {
     public CreateLeaveEncashmentLedgerDtoValidator(IStringLocalizer<CompBenefitsSvcResource> localizer)
     {
-        // LeaveDetails must not be null, because the rule dereferences it to reach Id.
+        // LeaveDetails must not be null, because the rule below dereferences it to reach Id.
+        RuleFor(dto => dto.LeaveDetails).NotNull();
         RuleFor(dto => dto.LeaveDetails.Id)
             .NotEmpty()
             .NotEqual(Guid.Empty)
-            .WithMessage((dto, value) => localizer["CompBenefitsSvc:00020", localizer["Label:Id"], value]);
+            .WithMessage((dto, value) => localizer["CompBenefitsSvc:00020", localizer["Label:Id"], value])
+            .When(dto => dto.LeaveDetails != null);
 
         // For a uint, NotEmpty and GreaterThan(0) both reject only zero; together they guarantee
         // at least one day.

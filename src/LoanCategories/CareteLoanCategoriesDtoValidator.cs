@@ -7,16 +7,21 @@ using ZENVELIX.CompBenefitsSvc.DtoValidators;
 namespace ZENVELIX.CompBenefitsSvc.LoanCategories;
 /// <summary>
 /// Checks every language entry of the multilingual names with the shared long-character range rule
-/// and reports each failure against a key of the form Name_{lang}.
+/// and reports each failure against a key of the form Name_{lang} or NameInPayslip_{lang}.
 /// </summary>
 public class CareteLoanCategoriesDtoValidator : AbstractValidator<LoanCategoryCreateDto>
 {
     public CareteLoanCategoriesDtoValidator(IStringLocalizer<CompBenefitsSvcResource> localizer)
     {
-        // No null guard here, unlike NameInPayslip; a null Name dictionary would throw inside the
-        // foreach.
+        // Name is required, unlike NameInPayslip, so a null Name dictionary is reported here.
         RuleFor(x => x.Name).Custom((dict, ctxt) =>
         {
+            if (dict == null)
+            {
+                ctxt.AddFailure(localizer["CompBenefitsSvc:NotNullException", localizer["Label:Name"]]);
+                return;
+            }
+
             foreach (var kvp in dict)
             {
                 var lang = kvp.Key;
@@ -25,7 +30,7 @@ public class CareteLoanCategoriesDtoValidator : AbstractValidator<LoanCategoryCr
                 // A new validator is built for each language entry. The label is resolved through
                 // the localizer so that messages follow the request culture.
                 var nameValidator = new LongCharRangeValidator(localizer, localizer["Label:Name"]);
-                var validationResult = nameValidator.Validate(nameProp.Name);
+                var validationResult = nameValidator.Validate(nameProp?.Name ?? string.Empty);
 
                 if (!validationResult.IsValid)
                 {
@@ -50,16 +55,14 @@ public class CareteLoanCategoriesDtoValidator : AbstractValidator<LoanCategoryCr
                 var lang = kvp.Key;
                 var nameProp = kvp.Value;
 
-                var nameValidator = new LongCharRangeValidator(localizer, localizer["Label:Name"]);
-                var validationResult = nameValidator.Validate(nameProp.Name);
+                var nameValidator = new LongCharRangeValidator(localizer, localizer["Label:NameInPaySlip"]);
+                var validationResult = nameValidator.Validate(nameProp?.Name ?? string.Empty);
 
                 if (!validationResult.IsValid)
                 {
                     foreach (var valErr in validationResult.Errors)
                     {
-                        // Failures here use the same Name_{lang} key as the Name rule, so errors
-                        // from both dictionaries land under one property key per language.
-                        ctxt.AddFailure($"Name_{lang}", valErr.ErrorMessage);
+                        ctxt.AddFailure($"NameInPayslip_{lang}", valErr.ErrorMessage);
                     }
                 }
             }

@@ -134,7 +134,7 @@ public static class PayrollDtoHelper
         if (payrolls.Count == 0)
         {
             // Message text is the only detail in the exception; it carries no error code.
-            throw new BusinessException("No payroll found");
+            throw new BusinessException(message: "No payroll found");
         }
     }
 }

@@ -92,6 +92,8 @@ public class FinancialSetupTests(ModuleFixture module)
         perquisite.NameInPayslip = new();
         Assert.Equal(new[] { "Name 'ab' must be 3 to 50 characters long.", "NameInPayslip must not be empty." },
             await module.Messages(perquisite));
+        perquisite.Name = null;
+        Assert.Equal(new[] { "Name is required.", "NameInPayslip must not be empty." }, await module.Messages(perquisite));
 
         var update = new UpdateCFSPerquisiteDto { Name = Names("Ticket"), NameInPayslip = Names("Ticket"), ShortCode = "eosb" };
         Assert.Equal("CompBenefitsSvc:00020", Assert.Single(await module.Failures(update)).ErrorCode);
@@ -130,6 +132,8 @@ public class FinancialSetupTests(ModuleFixture module)
             await module.Messages(schedule));
         schedule.FrequencyDetails.YearlyFrequencyDetails = new YearlyConfigurationDetail();
         Assert.Empty(await module.Messages(schedule));
+        Assert.Equal(new[] { "'Frequency Details' must not be empty." },
+            await module.Messages(new CFSReimbTimePeriodConfigurationDto { Frequency = CFSReimbTimePeriodEnumDto.Monthly }));
 
         reimbursement.ShortCode = "FUEL-1";
         Assert.Single(await module.Messages(reimbursement));
@@ -148,6 +152,9 @@ public class FinancialSetupTests(ModuleFixture module)
         var expatriates = gosi.Single(g => g.ShortCode == "NGOSI");
         expatriates.IncludeContributionBreakups = true;
         Assert.Empty(await module.Messages(expatriates));
+        var nationals = gosi.Single(g => g.ShortCode == "SGOSI");
+        nationals.IncludeContributionBreakups = true;
+        Assert.Empty(await module.Messages(nationals));
 
         expatriates.MinSubscriptionAmount = expatriates.MaxSubscriptionAmount;
         expatriates.EmployerContribution = 3f;
@@ -161,7 +168,7 @@ public class FinancialSetupTests(ModuleFixture module)
         var update = new UpdateCFSSocialInsuranceDto
         {
             ShortCode = "SGOSI", MinSubscriptionAmount = 1, MaxSubscriptionAmount = 2,
-            IncludeContributionBreakups = true, EmployeeContribution = 10f, EmployerContribution = 0f
+            IncludeContributionBreakups = true, EmployeeContribution = 9.75f, EmployerContribution = 0f
         };
         Assert.Equal(new[]
         {
@@ -188,6 +195,7 @@ public class FinancialSetupTests(ModuleFixture module)
             CFSDeductionDefaultData.GetTicketComponentData(), CFSDeductionDefaultData.GetVisaComponentData(), CFSDeductionDefaultData.GetLOPData().First()
         }.Select(d => d.ShortCode).Distinct().Count());
         Assert.Equal(new[] { "EOSB", "AVT" }, new[] { CFSPerquisiteDefaultData.GetEOSB(), CFSPerquisiteDefaultData.GetAnnualVacayTktNM() }.Select(p => p.ShortCode));
+        Assert.Equal(BenefitModeEnum.Monetary, CFSPerquisiteDefaultData.GetAnnualVacayTktM().BenefitMode);
         Assert.Equal("EOSSA", EOSBTypeDefaultData.GetDefaultData().ShortCode);
 
         var basic = new CFSEarningTypeDto { Id = Guid.NewGuid(), Name = Names("Basic") };
@@ -199,8 +207,8 @@ public class FinancialSetupTests(ModuleFixture module)
         var nationals = gosi.Single(g => g.ShortCode == "SGOSI");
         Assert.Equal(new[] { basic.Id, housing.Id }, nationals.SubscriptionFormula.Select(r => r.EarningTypeId));
         Assert.Same(housing.Name, nationals.SubscriptionFormula.Last().EarningTypeName);
-        Assert.Equal(new[] { ("GOAN", 9f), ("GOUC", 1f) }, nationals.EmployeeContributionBreakup.Select(b => (b.ShortCode, b.ContributionPercentage)));
-        Assert.Equal(12f, nationals.EmployerContributionBreakup.Sum(b => b.ContributionPercentage));
+        Assert.Equal(new[] { ("GOAN", 9f), ("GOUC", 0.75f) }, nationals.EmployeeContributionBreakup.Select(b => (b.ShortCode, b.ContributionPercentage)));
+        Assert.Equal(11.75f, nationals.EmployerContributionBreakup.Sum(b => b.ContributionPercentage));
         Assert.Equal(compensations.Single(c => c.ShortCode == "GOAN").Id, nationals.EmployerContributionBreakup.First().CompensationId);
 
         var expatriates = gosi.Single(g => g.ShortCode == "NGOSI");

@@ -128,18 +128,17 @@ public class LoansLedgersTests(ModuleFixture module)
         Assert.Equal(AdvancePayFilterStatusEnum.Approved, AutoMapperHelperForEnums.ConvertAdvancePayStatus(AdvancePayStatusEnum.Approved, DateTime.UtcNow.AddDays(-1)));
         Assert.Equal(AdvancePayFilterStatusEnum.InFnF, AutoMapperHelperForEnums.ConvertAdvancePayStatus(AdvancePayStatusEnum.Approved, DateTime.UtcNow.AddDays(1)));
         Assert.Equal(AdvancePayFilterStatusEnum.New, AutoMapperHelperForEnums.ConvertAdvancePayStatus(AdvancePayStatusEnum.Cancelled, null));
-        Assert.Equal(AdvancePayFilterStatusEnum.Draft, AutoMapperHelperForEnums.ConvertAdvancePayStatus(AdvancePayStatusEnum.Draft, null));
         Assert.Equal("CompBenefitsSvc:AdvancePay_Er0015_ReleaseDateNotFound",
             Assert.Throws<CustomBusinessException>(() => AutoMapperHelperForEnums.ConvertAdvancePayStatus(AdvancePayStatusEnum.Approved, null)).Code);
         Assert.Equal("CompBenefitsSvc:AdvancePay_Er0016_StatusConvertionIssue",
             Assert.Throws<CustomBusinessException>(() => AutoMapperHelperForEnums.ConvertAdvancePayStatus((AdvancePayStatusEnum)99, null)).Code);
 
-        foreach (var status in new[] { AdvancePayStatusEnum.Paid, AdvancePayStatusEnum.Liquidated, AdvancePayStatusEnum.InDispute, AdvancePayStatusEnum.Rejected })
+        foreach (var status in new[] { AdvancePayStatusEnum.Draft, AdvancePayStatusEnum.Paid, AdvancePayStatusEnum.Liquidated, AdvancePayStatusEnum.InDispute, AdvancePayStatusEnum.Rejected })
         {
             Assert.Equal(status, AutoMapperHelperForEnums.ConvertAdvancePayStatusBack(AutoMapperHelperForEnums.ConvertAdvancePayStatus(status, null)));
         }
         Assert.Equal(AdvancePayStatusEnum.Approved, AutoMapperHelperForEnums.ConvertAdvancePayStatusBack(AdvancePayFilterStatusEnum.InFnF));
-        Assert.Throws<CustomBusinessException>(() => AutoMapperHelperForEnums.ConvertAdvancePayStatusBack(AdvancePayFilterStatusEnum.Draft));
+        Assert.Throws<CustomBusinessException>(() => AutoMapperHelperForEnums.ConvertAdvancePayStatusBack((AdvancePayFilterStatusEnum)99));
 
         foreach (var source in Enum.GetValues<DataSource>())
         {

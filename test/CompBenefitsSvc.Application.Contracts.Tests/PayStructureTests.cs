@@ -76,18 +76,18 @@ public class PayStructureTests(ModuleFixture module)
         var payMap = new CreateUpdatePayMapDto
         {
             SalaryStructureOn = SalaryStructureEnum.BasicBased, IsCTCModifiable = true,
-            Basic = new CreateSTBasicEarningDto { AmountCalculation = Calculation(CalculationTypeEnum.Percentage) },
+            Basic = new CreateSTBasicEarningDto { AmountCalculation = Calculation(CalculationTypeEnum.Flat_Amount) },
             Earnings = new List<CreateSTEarningDto> { Earning(Guid.NewGuid()), Earning(Guid.NewGuid()) }
         };
         Assert.Empty(await module.Messages(payMap));
 
-        payMap.Basic.AmountCalculation = Calculation(CalculationTypeEnum.Flat_Amount);
+        payMap.Basic.AmountCalculation = Calculation(CalculationTypeEnum.Percentage);
         payMap.IsCTCModifiable = false;
         var id = Guid.NewGuid();
         payMap.Earnings = new List<CreateSTEarningDto> { Earning(id), Earning(id) };
         Assert.Equal(new[]
         {
-            "Basic must be a percentage when the salary structure is Basic-based.",
+            "Basic cannot be a percentage when the salary structure is Basic-based.",
             "CTC must stay modifiable when the salary structure is Basic-based.",
             "Earnings has a repeated ComponentId."
         }, await module.Messages(payMap));
@@ -105,9 +105,11 @@ public class PayStructureTests(ModuleFixture module)
         var revision = new CreateRevisionPayMapDto
         {
             SalaryStructureOn = SalaryStructureEnum.BasicBased, IsCTCModifiable = false,
-            Basic = new CreateSTBasicEarningDto { AmountCalculation = Calculation(CalculationTypeEnum.Percentage) }
+            Basic = new CreateSTBasicEarningDto { AmountCalculation = Calculation(CalculationTypeEnum.Flat_Amount) }
         };
         Assert.Equal(new[] { "CTC must stay modifiable when the salary structure is Basic-based." }, await module.Messages(revision));
+        revision.Basic.AmountCalculation = Calculation(CalculationTypeEnum.Percentage);
+        Assert.Contains("Basic cannot be a percentage when the salary structure is Basic-based.", await module.Messages(revision));
 
         var simple = new CreateSimplePayMapDto
         {

@@ -42,7 +42,9 @@ public class SharedValidatorTests(ModuleFixture module)
 
         var errors = validator.Validate(dto).Errors;
 
-        Assert.Equal(new[] { "Name_ar", "Name_fr" }, errors.Select(e => e.PropertyName));
+        Assert.Equal(new[] { "Name_ar", "NameInPayslip_fr" }, errors.Select(e => e.PropertyName));
         Assert.Equal("Name 'ab' must be 3 to 50 characters long.", errors[0].ErrorMessage);
+        dto.Name = null;
+        Assert.Equal("Name is required.", validator.Validate(dto).Errors[0].ErrorMessage);
     }
 }

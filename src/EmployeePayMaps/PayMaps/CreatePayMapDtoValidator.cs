@@ -22,9 +22,9 @@ public class CreatePayMapDtoValidator : AbstractValidator<CreateUpdatePayMapDto>
                 {
                     return true; // Not required to check Percentage & BaseComponents
                 }
-                // A Basic-based structure must calculate Basic as a percentage, so a flat-amount
+                // A Basic-based structure cannot calculate Basic as a percentage, so a percentage
                 // Basic is rejected here.
-                return dto.Basic.AmountCalculation.CalculationType == CalculationTypeEnum.Percentage;
+                return dto.Basic?.AmountCalculation.CalculationType != CalculationTypeEnum.Percentage;
             })
             .WithMessage(localizer[CompBenefitsSvcErrorCodes.PercentageWhileStructureIsBasicException]);
 

@@ -15,10 +15,10 @@ public class CreateRevisionPayMapDtoValidator : AbstractValidator<CreateRevision
 {
     public CreateRevisionPayMapDtoValidator(IStringLocalizer<CompBenefitsSvcResource> localizer)
     {
-        // Only BasicBased requires the basic to be a percentage. Every other structure passes
+        // Only BasicBased forbids a percentage basic. Every other structure passes
         // whatever the basic's calculation type is.
         RuleFor(x => x.SalaryStructureOn)
-           .Must((dto, salaryStructure) => salaryStructure != SalaryStructureEnum.BasicBased || dto.Basic.AmountCalculation.CalculationType == CalculationTypeEnum.Percentage)
+           .Must((dto, salaryStructure) => salaryStructure != SalaryStructureEnum.BasicBased || dto.Basic?.AmountCalculation.CalculationType != CalculationTypeEnum.Percentage)
            .WithMessage(localizer[CompBenefitsSvcErrorCodes.PercentageWhileStructureIsBasicException]);
 
         // Annual CTC is checked for emptiness only when pay is CTCBased. Other structures may

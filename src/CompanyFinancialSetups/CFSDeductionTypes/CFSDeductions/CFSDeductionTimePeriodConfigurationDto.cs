@@ -16,9 +16,11 @@ public class CFSDeductionTimePeriodConfigurationDtoValidator : AbstractValidator
 {
     public CFSDeductionTimePeriodConfigurationDtoValidator()
     {
-		// Every rule dereferences FrequencyDetails before its When condition filters it. A
-		// schedule should therefore always carry a FrequencyDetails object, even when the
-		// frequency is None.
+		// Every rule reads through FrequencyDetails, so any frequency other than None also needs
+		// FrequencyDetails present; when it is missing, this first rule reports it and the rest
+		// are skipped.
+		ClassLevelCascadeMode = CascadeMode.Stop;
+		RuleFor(x => x.FrequencyDetails).NotNull().When(x => x.Frequency != CFSDeductionTimePeriodEnumDto.None);
 		RuleFor(x => x.FrequencyDetails.MonthlyFrequencyDetails)
 			.NotNull()
 			.NotEmpty()

@@ -29,7 +29,7 @@ public class CreateCFSEarningDtoValidator : AbstractValidator<CreateCFSEarningDt
         {
             RuleFor(x => x.Name)
                    .SetValidator(new NotEmptyValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:Name"]))
-                   .SetValidator(new NotNullValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:Name"]));
+                   .NotNull().WithMessage(localizer["CompBenefitsSvc:NotNullException", localizer["Label:Name"]]);
 
             // Each language entry is checked on its own, and failures are keyed "Name_{language}"
             // so a client can point at the exact translation; a null dictionary is skipped here
@@ -47,7 +47,7 @@ public class CreateCFSEarningDtoValidator : AbstractValidator<CreateCFSEarningDt
                     var v = x.Value;
                     // Only the Name text of each entry is length-checked; any other NameProperty
                     // fields pass through unvalidated.
-                    var result = new LongCharRangeValidator(localizer, localizer["Label:Name"]).Validate(v.Name);
+                    var result = new LongCharRangeValidator(localizer, localizer["Label:Name"]).Validate(v?.Name ?? string.Empty);
                     if (!result.IsValid)
                     {
                         foreach(var y in result.Errors)
@@ -62,7 +62,7 @@ public class CreateCFSEarningDtoValidator : AbstractValidator<CreateCFSEarningDt
             // create without them fails validation.
             RuleFor(x => x.NameInPayslip)            
                 .SetValidator(new NotEmptyValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:NameInPaySlip"]))
-                .SetValidator(new NotNullValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:NameInPaySlip"]));
+                .NotNull().WithMessage(localizer["CompBenefitsSvc:NotNullException", localizer["Label:NameInPaySlip"]]);
 
 
             // ShortCode is checked by a pattern validator only; no emptiness rule is attached to
@@ -74,7 +74,7 @@ public class CreateCFSEarningDtoValidator : AbstractValidator<CreateCFSEarningDt
             // any value, including null, is accepted.
             RuleFor(x => x.CorrectionEntryName)
 				.SetValidator(new NotEmptyValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:CorrectionEntryName"]))
-				.SetValidator(new NotNullValidator<Dictionary<string, NameProperty>>(localizer, localizer["Label:CorrectionEntryName"]))
+				.NotNull().WithMessage(localizer["CompBenefitsSvc:NotNullException", localizer["Label:CorrectionEntryName"]])
                 .When(x => x.HasCorrectionEntry);
         }
 }

@@ -18,7 +18,11 @@ public class CFSPerqTimePeriodConfigurationDtoValidator : AbstractValidator<CFSP
     public CFSPerqTimePeriodConfigurationDtoValidator()
     {
         // Every rule reads through FrequencyDetails, so any frequency other than None also needs
-        // FrequencyDetails present.
+        // FrequencyDetails present; when it is missing, this first rule reports it and the rest
+        // are skipped.
+        ClassLevelCascadeMode = CascadeMode.Stop;
+        RuleFor(x => x.FrequencyDetails).NotNull().When(x => x.Frequency != CFSPerqTimePeriodEnumDto.None);
+
         RuleFor(x => x.FrequencyDetails.MonthlyFrequencyDetails)
             .NotNull()
             .NotEmpty()

@@ -84,7 +84,7 @@ public class CFSPerquisiteDefaultData
     }
 
     /// <summary>
-    /// The name says Monetary, but BenefitMode is NonMonetary, as it is for EOSB. ShortCode is
+    /// BenefitMode is Monetary, as the name says. ShortCode is
     /// "AVM".
     /// </summary>
     public static CreateCFSPerquisiteDto GetAnnualVacayTktM()
@@ -108,7 +108,7 @@ public class CFSPerquisiteDefaultData
                 { "ar", new NameProperty() { Name = "تذكرة الإجازة السنوية" } }
             },
             GrantAmountCalculation = new CalculationConfiguration(CalculationTypeEnum.Fixed, 0, 0, new List<FormulaForAmount>()),
-            BenefitMode = BenefitModeEnum.NonMonetary,
+            BenefitMode = BenefitModeEnum.Monetary,
             GrantFrequencyOption = null,
             AllowExceedGrantAmount = false,
             IsActive = true,

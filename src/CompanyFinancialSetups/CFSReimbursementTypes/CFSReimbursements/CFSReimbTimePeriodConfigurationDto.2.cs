@@ -11,8 +11,12 @@ public class CFSReimbTimePeriodConfigurationDtoValidator : AbstractValidator<CFS
 {
     public CFSReimbTimePeriodConfigurationDtoValidator()
     {
-        // The rule reads through FrequencyDetails, so a request that sets a frequency other than
-        // None also needs FrequencyDetails present.
+        // The rules read through FrequencyDetails, so a request that sets a frequency other than
+        // None also needs FrequencyDetails present; when it is missing, this first rule reports it
+        // and the rest are skipped.
+        ClassLevelCascadeMode = CascadeMode.Stop;
+        RuleFor(x => x.FrequencyDetails).NotNull().When(x => x.Frequency != CFSReimbTimePeriodEnumDto.None);
+
         RuleFor(x => x.FrequencyDetails.MonthlyFrequencyDetails)
             .NotNull()
             .NotEmpty()

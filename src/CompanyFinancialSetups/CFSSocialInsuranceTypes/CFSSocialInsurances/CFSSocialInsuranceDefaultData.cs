@@ -160,8 +160,8 @@ public static class CFSSocialInsuranceDefaultData
 
 		});
 
-		// Employee breakup for nationals, made from GOAN at 9 and GOUC at 1 when both are present,
-		// giving a sum of 10.
+		// Employee breakup for nationals, made from GOAN at 9 and GOUC at 0.75 when both are present,
+		// giving a sum of 9.75.
 		List<SIContributionBreakup> GetEmployeeContributionBreakup() 
 		{
 			var siBreakupList = new List<SIContributionBreakup>();
@@ -188,7 +188,7 @@ public static class CFSSocialInsuranceDefaultData
 						CompensationId           = x.Id,
 						Name                     = x.Name,
 						ShortCode                = x.ShortCode,
-						ContributionPercentage   = 1f
+						ContributionPercentage   = 0.75f
 					});
 				}
 			});
@@ -226,7 +226,7 @@ public static class CFSSocialInsuranceDefaultData
 			// GOSI for Saudi Nationals
 			else
 			{
-				// Nationals get GOAN 9, GOOH 2 and GOUC 1, which sums to 12 when all three are
+				// Nationals get GOAN 9, GOOH 2 and GOUC 0.75, which sums to 11.75 when all three are
 				// present.
 				var siBreakupList = new List<SIContributionBreakup>();
 
@@ -261,7 +261,7 @@ public static class CFSSocialInsuranceDefaultData
 							CompensationId           = x.Id,
 							Name                     = x.Name,
 							ShortCode                = x.ShortCode,
-							ContributionPercentage   = 1f
+							ContributionPercentage   = 0.75f
 						});
 					}
 				});
