@@ -69,11 +69,11 @@ namespace ZENVELIX.CompBenefitsSvc
         {
             switch (filterStatusEnum)
             {
-                // A New filter value can come from a Rejected or a Cancelled record, but it always
-                // returns Rejected.
                 case AdvancePayFilterStatusEnum.Draft:
                     return AdvancePayStatusEnum.Draft;
 
+                // A New filter value can come from a Rejected or a Cancelled record, but it always
+                // returns Rejected.
                 case AdvancePayFilterStatusEnum.New:
                     return AdvancePayStatusEnum.Rejected;
 
