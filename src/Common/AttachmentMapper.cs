@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using ZENVELIX.Common.Objects.Shared;
-using ZENVELIX.CompBenefitsSvc.Common;
 
 namespace ZENVELIX.CompBenefitsSvc.Common;
 

@@ -22,20 +22,20 @@ public class CompBenefitsSvcPermissionDefinitionProvider : PermissionDefinitionP
         // Each name string is what gets persisted in permission grants and checked by
         // authorization attributes, so renaming any of them silently revokes it from every role
         // and user that held it.
-        var backlogLedgerPluralPermission = group.AddPermission("CompBenefitsSvc.BacklogLedger", L("Permission:BacklogLedger"), multiTenancySide: MultiTenancySides.Both);
+        var backlogLedgerPermission = group.AddPermission("CompBenefitsSvc.BacklogLedger", L("Permission:BacklogLedger"), multiTenancySide: MultiTenancySides.Both);
         // A child can only be granted when its parent is granted, so holding BacklogLedger.Create
         // without BacklogLedger has no effect.
-        backlogLedgerPluralPermission.AddChild("CompBenefitsSvc.BacklogLedger.Create", L("Permission:BacklogLedger.Create"), multiTenancySide: MultiTenancySides.Both);
+        backlogLedgerPermission.AddChild("CompBenefitsSvc.BacklogLedger.Create", L("Permission:BacklogLedger.Create"), multiTenancySide: MultiTenancySides.Both);
 
 
-        var airTicketPermissionV2 = group.AddPermission("CompBenefitsSvc.AirTicket", L("Permission:AirTicket"), multiTenancySide: MultiTenancySides.Both);
-        airTicketPermissionV2.AddChild("CompBenefitsSvc.AirTicket.Process", L("Permission:AirTicket.Process"), multiTenancySide: MultiTenancySides.Both);
-        airTicketPermissionV2.AddChild("CompBenefitsSvc.AirTicket.RecordPay", L("Permission:AirTicket.RecordPay"), multiTenancySide: MultiTenancySides.Both);
+        var airTicketPermission = group.AddPermission("CompBenefitsSvc.AirTicket", L("Permission:AirTicket"), multiTenancySide: MultiTenancySides.Both);
+        airTicketPermission.AddChild("CompBenefitsSvc.AirTicket.Process", L("Permission:AirTicket.Process"), multiTenancySide: MultiTenancySides.Both);
+        airTicketPermission.AddChild("CompBenefitsSvc.AirTicket.RecordPay", L("Permission:AirTicket.RecordPay"), multiTenancySide: MultiTenancySides.Both);
 
 
         // This permission has no children, so it is an all-or-nothing right with no finer split of
         // actions.
-        var annualLeaveSettlementPermission = group.AddPermission("CompBenefitsSvc.AnnualLeaveSettlement", L("Permission:AnnualLeaveSettlement"), multiTenancySide: MultiTenancySides.Both);
+        group.AddPermission("CompBenefitsSvc.AnnualLeaveSettlement", L("Permission:AnnualLeaveSettlement"), multiTenancySide: MultiTenancySides.Both);
 
         var companyBankSetupsPermission = group.AddPermission("CompBenefitsSvc.CompanyBankSetups", L("Permission:CompanyBankSetups"), multiTenancySide: MultiTenancySides.Both);
         companyBankSetupsPermission.AddChild("CompBenefitsSvc.CompanyBankSetups.Create", L("Permission:CompanyBankSetups.Create"), multiTenancySide: MultiTenancySides.Both);
@@ -50,11 +50,11 @@ public class CompBenefitsSvcPermissionDefinitionProvider : PermissionDefinitionP
         deductionLedgerPermission.AddChild("CompBenefitsSvc.DeductionLedger.View", L("Permission:DeductionLedger.View"), multiTenancySide: MultiTenancySides.Both);
         deductionLedgerPermission.AddChild("CompBenefitsSvc.DeductionLedger.RecordPay", L("Permission:DeductionLedger.RecordPay"), multiTenancySide: MultiTenancySides.Both);
 
-        var earningPermission = group.AddPermission("CompBenefitsSvc.EarningLedger", L("Permission:EarningLedger"), multiTenancySide: MultiTenancySides.Both);
-        earningPermission.AddChild("CompBenefitsSvc.EarningLedger.Create", L("Permission:EarningLedger.Create"), multiTenancySide: MultiTenancySides.Both);
-        earningPermission.AddChild("CompBenefitsSvc.EarningLedger.Edit", L("Permission:EarningLedger.Edit"), multiTenancySide: MultiTenancySides.Both);
-        earningPermission.AddChild("CompBenefitsSvc.EarningLedger.Delete", L("Permission:EarningLedger.Delete"), multiTenancySide: MultiTenancySides.Both);
-        earningPermission.AddChild("CompBenefitsSvc.EarningLedger.RecordPay", L("Permission:EarningLedger.RecordPay"), multiTenancySide: MultiTenancySides.Both);
+        var earningLedgerPermission = group.AddPermission("CompBenefitsSvc.EarningLedger", L("Permission:EarningLedger"), multiTenancySide: MultiTenancySides.Both);
+        earningLedgerPermission.AddChild("CompBenefitsSvc.EarningLedger.Create", L("Permission:EarningLedger.Create"), multiTenancySide: MultiTenancySides.Both);
+        earningLedgerPermission.AddChild("CompBenefitsSvc.EarningLedger.Edit", L("Permission:EarningLedger.Edit"), multiTenancySide: MultiTenancySides.Both);
+        earningLedgerPermission.AddChild("CompBenefitsSvc.EarningLedger.Delete", L("Permission:EarningLedger.Delete"), multiTenancySide: MultiTenancySides.Both);
+        earningLedgerPermission.AddChild("CompBenefitsSvc.EarningLedger.RecordPay", L("Permission:EarningLedger.RecordPay"), multiTenancySide: MultiTenancySides.Both);
 
         var employeeBankSetupsPermission = group.AddPermission("CompBenefitsSvc.EmployeeBankSetups", L("Permission:EmployeeBankSetups"), multiTenancySide: MultiTenancySides.Both);
         employeeBankSetupsPermission.AddChild("CompBenefitsSvc.EmployeeBankSetups.Create", L("Permission:EmployeeBankSetups.Create"), multiTenancySide: MultiTenancySides.Both);
@@ -135,22 +135,20 @@ public class CompBenefitsSvcPermissionDefinitionProvider : PermissionDefinitionP
         loansCategory.AddChild("CompBenefitsSvc.LoansCategory.Delete", L("Permission:LoansCategory.Delete"), multiTenancySide: MultiTenancySides.Both);
         loansCategory.AddChild("CompBenefitsSvc.LoansCategory.OpenClose", L("Permission:LoansCategory.OpenClose"), multiTenancySide: MultiTenancySides.Both);
 
-        // The variable names use "advansepay", but the registered names spell "AdvancePays"; go by
-        // the strings when checking access.
-        var advansepay = group.AddPermission("CompBenefitsSvc.AdvancePays", L("Permission:AdvancePays"), multiTenancySide: MultiTenancySides.Both);
-        advansepay.AddChild("CompBenefitsSvc.AdvancePays.Create", L("Permission:AdvancePays.Create"), multiTenancySide: MultiTenancySides.Both);
-        advansepay.AddChild("CompBenefitsSvc.AdvancePays.Edit", L("Permission:AdvancePays.Edit"), multiTenancySide: MultiTenancySides.Both);
-        advansepay.AddChild("CompBenefitsSvc.AdvancePays.Delete", L("Permission:AdvancePays.Delete"), multiTenancySide: MultiTenancySides.Both);
-        advansepay.AddChild("CompBenefitsSvc.AdvancePays.Process", L("Permission:AdvancePays.Process"), multiTenancySide: MultiTenancySides.Both);
-        advansepay.AddChild("CompBenefitsSvc.AdvancePays.ProcessEdit", L("Permission:AdvancePays.ProcessEdit"), multiTenancySide: MultiTenancySides.Both);
-        advansepay.AddChild("CompBenefitsSvc.AdvancePays.RecordPayProcess", L("Permission:AdvancePays.RecordPayProcess"), multiTenancySide: MultiTenancySides.Both);
-        advansepay.AddChild("CompBenefitsSvc.AdvancePays.RecordPayEdit", L("Permission:AdvancePays.RecordPayEdit"), multiTenancySide: MultiTenancySides.Both);
+        var advancePay = group.AddPermission("CompBenefitsSvc.AdvancePays", L("Permission:AdvancePays"), multiTenancySide: MultiTenancySides.Both);
+        advancePay.AddChild("CompBenefitsSvc.AdvancePays.Create", L("Permission:AdvancePays.Create"), multiTenancySide: MultiTenancySides.Both);
+        advancePay.AddChild("CompBenefitsSvc.AdvancePays.Edit", L("Permission:AdvancePays.Edit"), multiTenancySide: MultiTenancySides.Both);
+        advancePay.AddChild("CompBenefitsSvc.AdvancePays.Delete", L("Permission:AdvancePays.Delete"), multiTenancySide: MultiTenancySides.Both);
+        advancePay.AddChild("CompBenefitsSvc.AdvancePays.Process", L("Permission:AdvancePays.Process"), multiTenancySide: MultiTenancySides.Both);
+        advancePay.AddChild("CompBenefitsSvc.AdvancePays.ProcessEdit", L("Permission:AdvancePays.ProcessEdit"), multiTenancySide: MultiTenancySides.Both);
+        advancePay.AddChild("CompBenefitsSvc.AdvancePays.RecordPayProcess", L("Permission:AdvancePays.RecordPayProcess"), multiTenancySide: MultiTenancySides.Both);
+        advancePay.AddChild("CompBenefitsSvc.AdvancePays.RecordPayEdit", L("Permission:AdvancePays.RecordPayEdit"), multiTenancySide: MultiTenancySides.Both);
 
         // The configuration rights are a separate root, not children of AdvancePays, so granting
         // one does not depend on holding the other.
-        var advansepayConfiguration = group.AddPermission("CompBenefitsSvc.AdvancePaysConfiguration", L("Permission:AdvancePaysConfiguration"), multiTenancySide: MultiTenancySides.Both);
-        advansepayConfiguration.AddChild("CompBenefitsSvc.AdvancePaysConfiguration.Create", L("Permission:AdvancePaysConfiguration.Create"), multiTenancySide: MultiTenancySides.Both);
-        advansepayConfiguration.AddChild("CompBenefitsSvc.AdvancePaysConfiguration.ActiveInactive", L("Permission:AdvancePaysConfiguration.ActiveInactive"), multiTenancySide: MultiTenancySides.Both);
+        var advancePayConfiguration = group.AddPermission("CompBenefitsSvc.AdvancePaysConfiguration", L("Permission:AdvancePaysConfiguration"), multiTenancySide: MultiTenancySides.Both);
+        advancePayConfiguration.AddChild("CompBenefitsSvc.AdvancePaysConfiguration.Create", L("Permission:AdvancePaysConfiguration.Create"), multiTenancySide: MultiTenancySides.Both);
+        advancePayConfiguration.AddChild("CompBenefitsSvc.AdvancePaysConfiguration.ActiveInactive", L("Permission:AdvancePaysConfiguration.ActiveInactive"), multiTenancySide: MultiTenancySides.Both);
 
         // Payrolls and PayRun below are two distinct roots; a role holding one gets nothing from
         // the other.
@@ -202,17 +200,17 @@ public class CompBenefitsSvcPermissionDefinitionProvider : PermissionDefinitionP
         payRun.AddChild("CompBenefitsSvc.DownloadPaySlip", L("Permission:PayRun.DownloadPaySlip"), multiTenancySide: MultiTenancySides.Both);
         payRun.AddChild("CompBenefitsSvc.ResendPaySlip", L("Permission:PayRun.ResendPaySlip"), multiTenancySide: MultiTenancySides.Both);
 
-        // Despite the variable name this is a single permission with children, not a separate
-        // group, so all of its children still live in the CompBenefitsSvc group.
-        var specialPayrollGroup = group.AddPermission("CompBenefitsSvc.SpecialPayrollPermission", L("Permission:SpecialPayrollPermission"), multiTenancySide: MultiTenancySides.Both);
-        specialPayrollGroup.AddChild("CompBenefitsSvc.SpecialPayrollPermission.Release", L("Permission:SpecialPayrollPermission.Release"), multiTenancySide: MultiTenancySides.Both);
-        specialPayrollGroup.AddChild("CompBenefitsSvc.SpecialPayrollPermission.Import", L("Permission:SpecialPayrollPermission.Import"), multiTenancySide: MultiTenancySides.Both);
-        specialPayrollGroup.AddChild("CompBenefitsSvc.SpecialPayrollPermission.HoldAndRevert", L("Permission:SpecialPayrollPermission.HoldAndRevert"), multiTenancySide: MultiTenancySides.Both);
-        specialPayrollGroup.AddChild("CompBenefitsSvc.SpecialPayrollPermission.Execute", L("Permission:SpecialPayrollPermission.Execute"), multiTenancySide: MultiTenancySides.Both);
-        specialPayrollGroup.AddChild("CompBenefitsSvc.SpecialPayrollPermission.DownloadBankSheet", L("Permission:SpecialPayrollPermission.DownloadBankSheet"), multiTenancySide: MultiTenancySides.Both);
-        specialPayrollGroup.AddChild("CompBenefitsSvc.SpecialPayrollPermission.DownloadPaySlip", L("Permission:SpecialPayrollPermission.DownloadPaySlip"), multiTenancySide: MultiTenancySides.Both);
-        specialPayrollGroup.AddChild("CompBenefitsSvc.SpecialPayrollPermission.View", L("Permission:SpecialPayrollPermission.View"), multiTenancySide: MultiTenancySides.Both);
-        specialPayrollGroup.AddChild("CompBenefitsSvc.SpecialPayrollPermission.WorkFlowAction", L("Permission:SpecialPayrollPermission.WorkFlowAction"), multiTenancySide: MultiTenancySides.Both);
+        // This is a single permission with children, not a separate group, so all of its children
+        // still live in the CompBenefitsSvc group.
+        var specialPayrollPermission = group.AddPermission("CompBenefitsSvc.SpecialPayrollPermission", L("Permission:SpecialPayrollPermission"), multiTenancySide: MultiTenancySides.Both);
+        specialPayrollPermission.AddChild("CompBenefitsSvc.SpecialPayrollPermission.Release", L("Permission:SpecialPayrollPermission.Release"), multiTenancySide: MultiTenancySides.Both);
+        specialPayrollPermission.AddChild("CompBenefitsSvc.SpecialPayrollPermission.Import", L("Permission:SpecialPayrollPermission.Import"), multiTenancySide: MultiTenancySides.Both);
+        specialPayrollPermission.AddChild("CompBenefitsSvc.SpecialPayrollPermission.HoldAndRevert", L("Permission:SpecialPayrollPermission.HoldAndRevert"), multiTenancySide: MultiTenancySides.Both);
+        specialPayrollPermission.AddChild("CompBenefitsSvc.SpecialPayrollPermission.Execute", L("Permission:SpecialPayrollPermission.Execute"), multiTenancySide: MultiTenancySides.Both);
+        specialPayrollPermission.AddChild("CompBenefitsSvc.SpecialPayrollPermission.DownloadBankSheet", L("Permission:SpecialPayrollPermission.DownloadBankSheet"), multiTenancySide: MultiTenancySides.Both);
+        specialPayrollPermission.AddChild("CompBenefitsSvc.SpecialPayrollPermission.DownloadPaySlip", L("Permission:SpecialPayrollPermission.DownloadPaySlip"), multiTenancySide: MultiTenancySides.Both);
+        specialPayrollPermission.AddChild("CompBenefitsSvc.SpecialPayrollPermission.View", L("Permission:SpecialPayrollPermission.View"), multiTenancySide: MultiTenancySides.Both);
+        specialPayrollPermission.AddChild("CompBenefitsSvc.SpecialPayrollPermission.WorkFlowAction", L("Permission:SpecialPayrollPermission.WorkFlowAction"), multiTenancySide: MultiTenancySides.Both);
 
 
 
