@@ -41,18 +41,16 @@ public class CreateCFSEarningDtoValidator : AbstractValidator<CreateCFSEarningDt
                 {
                     return;
                 }
-                foreach(var x in dict)
+                foreach(var kvp in dict)
                 {
-                    var k = x.Key;
-                    var v = x.Value;
                     // Only the Name text of each entry is length-checked; any other NameProperty
                     // fields pass through unvalidated.
-                    var result = new LongCharRangeValidator(localizer, localizer["Label:Name"]).Validate(v?.Name ?? string.Empty);
+                    var result = new LongCharRangeValidator(localizer, localizer["Label:Name"]).Validate(kvp.Value?.Name ?? string.Empty);
                     if (!result.IsValid)
                     {
-                        foreach(var y in result.Errors)
+                        foreach(var valErr in result.Errors)
                         {
-                            ctxt.AddFailure($"Name_{k}",y.ErrorMessage);
+                            ctxt.AddFailure($"Name_{kvp.Key}",valErr.ErrorMessage);
                         }
                     }
                 }

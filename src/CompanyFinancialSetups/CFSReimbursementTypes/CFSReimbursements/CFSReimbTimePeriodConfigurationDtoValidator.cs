@@ -1,5 +1,4 @@
 using FluentValidation;
-using ZENVELIX.CompBenefitsSvc.Common;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSReimbursementTypes.CFSReimbursements;
 
@@ -41,12 +40,4 @@ public class CFSReimbTimePeriodConfigurationDtoValidator : AbstractValidator<CFS
             .When(x => x.Frequency == CFSReimbTimePeriodEnumDto.Yearly)
             .WithMessage("Monthly release cannot be empty when the reimbursement frequency is set to yearly");
     }
-}
-
-public class CFSReimbTimePeriodDetailDto
-{
-    public MonthlyConfigurationDetail MonthlyFrequencyDetails { get; set; }
-    public QuarterlyConfigurationDetail QuarterlyFrequencyDetails { get; set; }
-    public HalfYearlyConfigurationDetail HalfYearlyFrequencyDetails { get; set; }
-    public YearlyConfigurationDetail YearlyFrequencyDetails { get; set; }
 }
