@@ -32,7 +32,7 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSDeductionTypes
 			// Zero is treated as "not chosen", so an omitted PayType fails here.
 			RuleFor(x => x.PayType).Must(value =>
 			{
-				return (int)value != 0;
+				return value != PayTypeEnum.NotAssigned;
 			}).WithMessage("You have to choose a pay type.")
 			;
 		}

@@ -15,7 +15,7 @@ public class CFSSocialInsuranceTypeDefaultData
     /// </summary>
     public static CreateCFSSocialInsuranceTypeDto GetGosiData()
     {
-        var gosiSITypeCreateDto = new CreateCFSSocialInsuranceTypeDto
+        return new CreateCFSSocialInsuranceTypeDto
         {
             Name =  new Dictionary<string, NameProperty>
             {
@@ -26,6 +26,5 @@ public class CFSSocialInsuranceTypeDefaultData
             ShortCode = "GOSIT",
             SingleAssignment = true,
         };
-        return gosiSITypeCreateDto;
     }
 }

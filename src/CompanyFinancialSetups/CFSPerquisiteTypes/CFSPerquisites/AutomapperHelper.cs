@@ -17,32 +17,23 @@ public static class AutomapperHelper
     /// </summary>
     public static TimePeriodEnum MapFrequencyForPerq(CFSPerqTimePeriodEnumDto freq)
     {
-        TimePeriodEnum output;
         switch (freq)
         {
             case CFSPerqTimePeriodEnumDto.None:
-                output = TimePeriodEnum.None;
-                break;
+                return TimePeriodEnum.None;
             case CFSPerqTimePeriodEnumDto.Monthly:
-                output = TimePeriodEnum.Monthly;
-                break;
+                return TimePeriodEnum.Monthly;
             case CFSPerqTimePeriodEnumDto.Quarterly:
-                output = TimePeriodEnum.Quarterly;
-                break;
+                return TimePeriodEnum.Quarterly;
             case CFSPerqTimePeriodEnumDto.HalfYearly:
-                output = TimePeriodEnum.HalfYearly;
-                break;
+                return TimePeriodEnum.HalfYearly;
             case CFSPerqTimePeriodEnumDto.Yearly:
-                output = TimePeriodEnum.Yearly;
-                break;
+                return TimePeriodEnum.Yearly;
             case CFSPerqTimePeriodEnumDto.OneTime:
-                output = TimePeriodEnum.OneTime;
-                break;
+                return TimePeriodEnum.OneTime;
             default:
                 throw new BusinessException("Yo what you sendin.");
         }
-
-        return output;
     }
 
     /// <summary>
@@ -51,32 +42,23 @@ public static class AutomapperHelper
     /// </summary>
     public static CFSPerqTimePeriodEnumDto MapFrequencyForPerq(TimePeriodEnum freq)
     {
-        CFSPerqTimePeriodEnumDto output;
         switch (freq)
         {
             case TimePeriodEnum.None:
-                output = CFSPerqTimePeriodEnumDto.None;
-                break;
+                return CFSPerqTimePeriodEnumDto.None;
             case TimePeriodEnum.Monthly:
-                output = CFSPerqTimePeriodEnumDto.Monthly;
-                break;
+                return CFSPerqTimePeriodEnumDto.Monthly;
             case TimePeriodEnum.Quarterly:
-                output = CFSPerqTimePeriodEnumDto.Quarterly;
-                break;
+                return CFSPerqTimePeriodEnumDto.Quarterly;
             case TimePeriodEnum.HalfYearly:
-                output = CFSPerqTimePeriodEnumDto.HalfYearly;
-                break;
+                return CFSPerqTimePeriodEnumDto.HalfYearly;
             case TimePeriodEnum.Yearly:
-                output = CFSPerqTimePeriodEnumDto.Yearly;
-                break;
+                return CFSPerqTimePeriodEnumDto.Yearly;
             case TimePeriodEnum.OneTime:
-                output = CFSPerqTimePeriodEnumDto.OneTime;
-                break;
+                return CFSPerqTimePeriodEnumDto.OneTime;
             default:
                 throw new BusinessException("Yo what you sendin.");
         }
-
-        return output;
     }
 
     /// <summary>
@@ -85,7 +67,7 @@ public static class AutomapperHelper
     /// </summary>
     public static TimePeriodDetail MapFrequencyDetailForPerq(CFSPerqTimePeriodDetailDto input)
     {
-        var output = new TimePeriodDetail()
+        return new TimePeriodDetail()
         {
             MonthlyFrequencyDetails = input.MonthlyFrequencyDetails,
             QuarterlyFrequencyDetails = input.QuarterlyFrequencyDetails,
@@ -93,14 +75,13 @@ public static class AutomapperHelper
             YearlyFrequencyDetails = input.YearlyFrequencyDetails,
             OneTimeDetails = input.OneTimeDetails,
         };
-        return output;
     }
     /// <summary>
     /// Copies every detail block back to the DTO unchanged; nothing is filtered by frequency.
     /// </summary>
     public static CFSPerqTimePeriodDetailDto MapFrequencyDetailForPerq(TimePeriodDetail input)
     {
-        var output = new CFSPerqTimePeriodDetailDto()
+        return new CFSPerqTimePeriodDetailDto()
         {
             MonthlyFrequencyDetails = input.MonthlyFrequencyDetails,
             QuarterlyFrequencyDetails = input.QuarterlyFrequencyDetails,
@@ -108,6 +89,5 @@ public static class AutomapperHelper
             YearlyFrequencyDetails = input.YearlyFrequencyDetails,
             OneTimeDetails = input.OneTimeDetails,
         };
-        return output;
     }
 }

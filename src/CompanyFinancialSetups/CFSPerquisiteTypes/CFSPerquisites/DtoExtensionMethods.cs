@@ -12,35 +12,26 @@ public static class DtoExtensionMethods
     /// </summary>
     public static TimePeriodConfiguration DtoToDomainMapper(this CFSPerqTimePeriodConfigurationDto dto)
     {
-        TimePeriodConfiguration output;
         switch (dto.Frequency)
         {
             case CFSPerqTimePeriodEnumDto.None:
                 // None carries an empty detail object rather than null.
-                output = new TimePeriodConfiguration(ZENVELIX.Common.Enums.Shared.TimePeriodEnum.None, new ZENVELIX.CompBenefitsSvc.Common.TimePeriodDetail());
-                break;
+                return new TimePeriodConfiguration(TimePeriodEnum.None, new TimePeriodDetail());
             case CFSPerqTimePeriodEnumDto.Monthly:
                 // FrequencyDetails must be non-null for every case except None, or this throws.
-                output = new TimePeriodConfiguration(TimePeriodEnum.Monthly, new ZENVELIX.CompBenefitsSvc.Common.TimePeriodDetail { MonthlyFrequencyDetails = dto.FrequencyDetails.MonthlyFrequencyDetails });
-                break;
+                return new TimePeriodConfiguration(TimePeriodEnum.Monthly, new TimePeriodDetail { MonthlyFrequencyDetails = dto.FrequencyDetails.MonthlyFrequencyDetails });
             case CFSPerqTimePeriodEnumDto.Quarterly:
-                output = new TimePeriodConfiguration(TimePeriodEnum.Quarterly, new ZENVELIX.CompBenefitsSvc.Common.TimePeriodDetail { QuarterlyFrequencyDetails = dto.FrequencyDetails.QuarterlyFrequencyDetails });
-                break;
+                return new TimePeriodConfiguration(TimePeriodEnum.Quarterly, new TimePeriodDetail { QuarterlyFrequencyDetails = dto.FrequencyDetails.QuarterlyFrequencyDetails });
             case CFSPerqTimePeriodEnumDto.HalfYearly:
-                output = new TimePeriodConfiguration(TimePeriodEnum.HalfYearly, new ZENVELIX.CompBenefitsSvc.Common.TimePeriodDetail { HalfYearlyFrequencyDetails = dto.FrequencyDetails.HalfYearlyFrequencyDetails });
-                break;
+                return new TimePeriodConfiguration(TimePeriodEnum.HalfYearly, new TimePeriodDetail { HalfYearlyFrequencyDetails = dto.FrequencyDetails.HalfYearlyFrequencyDetails });
             case CFSPerqTimePeriodEnumDto.Yearly:
-                output = new TimePeriodConfiguration(TimePeriodEnum.Yearly, new ZENVELIX.CompBenefitsSvc.Common.TimePeriodDetail { YearlyFrequencyDetails = dto.FrequencyDetails.YearlyFrequencyDetails });
-                break;
+                return new TimePeriodConfiguration(TimePeriodEnum.Yearly, new TimePeriodDetail { YearlyFrequencyDetails = dto.FrequencyDetails.YearlyFrequencyDetails });
             case CFSPerqTimePeriodEnumDto.OneTime:
-                output = new TimePeriodConfiguration(TimePeriodEnum.OneTime, new ZENVELIX.CompBenefitsSvc.Common.TimePeriodDetail { OneTimeDetails = dto.FrequencyDetails.OneTimeDetails });
-                break;
+                return new TimePeriodConfiguration(TimePeriodEnum.OneTime, new TimePeriodDetail { OneTimeDetails = dto.FrequencyDetails.OneTimeDetails });
             default:
                 // Any value outside the known enum members, such as an out-of-range cast, is
                 // rejected as a business error.
                 throw new BusinessException("Yo what you sendin.");
         }
-
-        return output;
     }
 }

@@ -1,4 +1,3 @@
-using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances;
 using ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.Shared;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances;
@@ -13,7 +12,7 @@ public static class DtoExtensionMethods
     {
 
 
-       var p = new CalcBasedOnJoiningDate()
+       return new CalcBasedOnJoiningDate()
        {
           NumberOfPeriod = dto.NumberOfPeriod,
           BasedOnUnit    = dto.BasedOnUnit switch
@@ -25,7 +24,5 @@ public static class DtoExtensionMethods
                   _ => throw new BusinessException("Yo what you sendin.", null, null, null, LogLevel.Warning)
               },
        };
-
-       return p;
     }
 }
