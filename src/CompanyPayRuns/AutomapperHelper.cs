@@ -9,35 +9,35 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns
         /// Resolvers used by AutoMapper. Only monthly pay frequency is handled. Any other frequency
         /// throws during mapping, so adding one means extending all three methods.
         /// </summary>
-        public static DatePeriodObj MapAttendancePeriodFromResolved(PaymentOptionsResolvedEntity x)
+        public static DatePeriodObj MapAttendancePeriodFromResolved(PaymentOptionsResolvedEntity paymentOptions)
         {
-            if (x.PayFrequency == ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Monthly)
+            if (paymentOptions.PayFrequency == ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Monthly)
             {
                 // MonthlyDetails is read without a null check, so a monthly entity must have it
                 // populated.
-                return x.MonthlyDetails.AttendancePeriod;
+                return paymentOptions.MonthlyDetails.AttendancePeriod;
             }
             else
             {
                 throw new NotImplementedException("Only monthly pay frequency is implemeted for now. So unable to map.");
             }
         }
-        public static DateTime MapPayRunDateFromResolved(PaymentOptionsResolvedEntity x)
+        public static DateTime MapPayRunDateFromResolved(PaymentOptionsResolvedEntity paymentOptions)
         {
-            if (x.PayFrequency == ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Monthly)
+            if (paymentOptions.PayFrequency == ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Monthly)
             {
-                return x.MonthlyDetails.PayRunDate;
+                return paymentOptions.MonthlyDetails.PayRunDate;
             }
             else
             {
                 throw new NotImplementedException("Only monthly pay frequency is implemeted for now. So unable to map.");
             }
         }
-        public static DateTime MapPayReleaseDateFromResolved(PaymentOptionsResolvedEntity x)
+        public static DateTime MapPayReleaseDateFromResolved(PaymentOptionsResolvedEntity paymentOptions)
         {
-            if (x.PayFrequency == ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Monthly)
+            if (paymentOptions.PayFrequency == ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Monthly)
             {
-                return x.MonthlyDetails.PaymentReleaseDate;
+                return paymentOptions.MonthlyDetails.PaymentReleaseDate;
             }
             else
             {

@@ -16,13 +16,13 @@ public class CreateSimplePayMapDtoValidator : AbstractValidator<CreateSimplePayM
     {
         // The field label here is a fixed English string, while the CTC rule below takes its label
         // from the localizer, so only the CTC message follows the culture.
-        DefaultValidatorOptions.When(RuleFor(x => x.BasicAmount).
-                SetValidator(new NotEmptyValidator<string>(localizer, "Basic Amount")),
-            x => x.SalaryStructureOn == SalaryStructureEnum.Earning);
+        RuleFor(x => x.BasicAmount)
+            .SetValidator(new NotEmptyValidator<string>(localizer, "Basic Amount"))
+            .When(x => x.SalaryStructureOn == SalaryStructureEnum.Earning);
 
-        DefaultValidatorOptions.When(RuleFor(x => x.EmployeeAnnualCTC).
-                SetValidator(new NotEmptyValidator<decimal>(localizer, localizer["Label:EmployeeAnnualCTC"])),
-            x => x.SalaryStructureOn == SalaryStructureEnum.Component);
+        RuleFor(x => x.EmployeeAnnualCTC)
+            .SetValidator(new NotEmptyValidator<decimal>(localizer, localizer["Label:EmployeeAnnualCTC"]))
+            .When(x => x.SalaryStructureOn == SalaryStructureEnum.Component);
 
         // Required whatever the salary structure is.
         RuleFor(x => x.PaygroupShortCode).
@@ -30,31 +30,31 @@ public class CreateSimplePayMapDtoValidator : AbstractValidator<CreateSimplePayM
 
         // The duplicate check runs only for a non-null, non-empty list, so a null or empty
         // Earnings list passes and is never passed to HasUniqueComponentShortCodes.
-        DefaultValidatorOptions.WithMessage(
-                DefaultValidatorOptions.When(RuleFor(x => x.Earnings).Must(PayMapValidationHelper.HasUniqueComponentShortCodes),
-                    x => x.Earnings != null && x.Earnings.Count > 0),
-                localizer["CompBenefitsSvc:AlreadyExistsException", "Earnings", "ComponentShortcode"]);
+        RuleFor(x => x.Earnings)
+            .Must(PayMapValidationHelper.HasUniqueComponentShortCodes)
+            .When(x => x.Earnings != null && x.Earnings.Count > 0)
+            .WithMessage(localizer["CompBenefitsSvc:AlreadyExistsException", "Earnings", "ComponentShortcode"]);
 
-        DefaultValidatorOptions.WithMessage(
-                DefaultValidatorOptions.When(RuleFor(x => x.Reimbursements).Must(PayMapValidationHelper.HasUniqueComponentShortCodes),
-                    x => x.Reimbursements != null && x.Reimbursements.Count > 0),
-                localizer["CompBenefitsSvc:AlreadyExistsException", "Reimbursements", "ComponentShortcode"]);
+        RuleFor(x => x.Reimbursements)
+            .Must(PayMapValidationHelper.HasUniqueComponentShortCodes)
+            .When(x => x.Reimbursements != null && x.Reimbursements.Count > 0)
+            .WithMessage(localizer["CompBenefitsSvc:AlreadyExistsException", "Reimbursements", "ComponentShortcode"]);
 
-        DefaultValidatorOptions.WithMessage(
-                DefaultValidatorOptions.When(RuleFor(x => x.Perquisites).Must(PayMapValidationHelper.HasUniqueComponentShortCodes),
-                    x => x.Perquisites != null && x.Perquisites.Count > 0),
-                localizer["CompBenefitsSvc:AlreadyExistsException", "Perquisites", "ComponentShortcode"]);
+        RuleFor(x => x.Perquisites)
+            .Must(PayMapValidationHelper.HasUniqueComponentShortCodes)
+            .When(x => x.Perquisites != null && x.Perquisites.Count > 0)
+            .WithMessage(localizer["CompBenefitsSvc:AlreadyExistsException", "Perquisites", "ComponentShortcode"]);
 
         // The last localizer argument is the same for every list and only the list name changes,
         // so each message names the list that holds the repeated code.
-        DefaultValidatorOptions.WithMessage(
-                DefaultValidatorOptions.When(RuleFor(x => x.SocialInsurances).Must(PayMapValidationHelper.HasUniqueComponentShortCodes),
-                    x => x.SocialInsurances != null && x.SocialInsurances.Count > 0),
-                localizer["CompBenefitsSvc:AlreadyExistsException", "SocialInsurances", "ComponentShortcode"]);
+        RuleFor(x => x.SocialInsurances)
+            .Must(PayMapValidationHelper.HasUniqueComponentShortCodes)
+            .When(x => x.SocialInsurances != null && x.SocialInsurances.Count > 0)
+            .WithMessage(localizer["CompBenefitsSvc:AlreadyExistsException", "SocialInsurances", "ComponentShortcode"]);
 
-        DefaultValidatorOptions.WithMessage(
-                DefaultValidatorOptions.When(RuleFor(x => x.Deductions).Must(PayMapValidationHelper.HasUniqueComponentShortCodes),
-                    x => x.Deductions != null && x.Deductions.Count > 0),
-                localizer["CompBenefitsSvc:AlreadyExistsException", "Deductions", "ComponentShortcode"]);
+        RuleFor(x => x.Deductions)
+            .Must(PayMapValidationHelper.HasUniqueComponentShortCodes)
+            .When(x => x.Deductions != null && x.Deductions.Count > 0)
+            .WithMessage(localizer["CompBenefitsSvc:AlreadyExistsException", "Deductions", "ComponentShortcode"]);
     }
 }
