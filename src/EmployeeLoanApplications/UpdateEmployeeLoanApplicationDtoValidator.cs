@@ -63,7 +63,7 @@ public class UpdateEmployeeLoanApplicationDtoValidator : AbstractValidator<Updat
             RuleFor(x => x.RepaymentCalculation.RepaymentMode)
                 .IsInEnum()
                 .WithMessage("RepaymentMode must be a valid value.")
-                .NotEqual(default(RepaymentCalculationModeEnum))
+                .NotEqual(RepaymentCalculationModeEnum.None)
                 .WithMessage("RepaymentMode must be specified.");
         });
     }
