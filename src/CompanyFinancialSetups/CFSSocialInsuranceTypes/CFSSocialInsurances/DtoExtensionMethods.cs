@@ -15,14 +15,7 @@ public static class DtoExtensionMethods
        return new CalcBasedOnJoiningDate()
        {
           NumberOfPeriod = dto.NumberOfPeriod,
-          BasedOnUnit    = dto.BasedOnUnit switch
-              {
-                  CFSSICalcBasedTimePeriodEnumDto.None    => ZENVELIX.Common.Enums.Shared.TimePeriodEnum.None,
-                  CFSSICalcBasedTimePeriodEnumDto.Daily   => ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Day,
-                  CFSSICalcBasedTimePeriodEnumDto.Monthly => ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Month,
-                  CFSSICalcBasedTimePeriodEnumDto.Yearly  => ZENVELIX.Common.Enums.Shared.TimePeriodEnum.Year,
-                  _ => throw new BusinessException("Yo what you sendin.", null, null, null, LogLevel.Warning)
-              },
+          BasedOnUnit    = AutomapperHelper.MapDtoEnumToDomainEnum(dto.BasedOnUnit),
        };
     }
 }
